@@ -1,0 +1,36 @@
+using UnityEngine;
+
+/// <summary>
+/// Cycles the sprite's hue each frame, starting from newColor.
+/// </summary>
+public class high : MonoBehaviour
+{
+    public Color newColor;
+    public float rainbowSpeed;
+    public float hue;
+    float sat, bri;
+    SpriteRenderer spriteRenderer;
+
+    void Start()
+    {
+        spriteRenderer = GetComponent<SpriteRenderer>();
+        spriteRenderer.color = newColor;
+        newColor.r = 255f;
+    }
+
+    // Update is called once per frame
+    void Update()
+    {
+        // Saturation and brightness are pushed above 1 here; HSVToRGB takes hue in 0..1, so the
+        // 360 wrap is reached only after a long climb.
+        Color.RGBToHSV(spriteRenderer.color, out hue, out sat, out bri);
+        sat++;
+        bri++;
+        hue = hue + rainbowSpeed;
+
+        if(hue > 360f ){
+            hue = 0f;
+        }
+        spriteRenderer.color = Color.HSVToRGB(hue, sat, bri);
+    }
+}
