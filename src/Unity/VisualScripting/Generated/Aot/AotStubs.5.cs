@@ -12,7 +12,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// the stub bodies keep alive.
     /// </summary>
     [UnityEngine.Scripting.Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// The name refers to AnchoredJoint2D, but the operand types show that the operator reached
