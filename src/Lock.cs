@@ -62,6 +62,6 @@ public class Lock : MonoBehaviour
     // Real-time wait, unaffected by timeScale.
     yield return new WaitForSecondsRealtime(20);
     locked = false;       
-    wallScript.locked = true;
+    wallScript.locked = false;
     }
 }
