@@ -2,10 +2,13 @@
 // scene and the level in code (no scene files; missing art stays blank, a sprite is only a
 // colour), runs the frames with scripted key presses and prints what each job changes.
 using System;
+using System.Linq;
+using System.Reflection;
 using Pathfinding;
 using TMPro;
 using UnityEngine;
 using UnityEngine.SceneManagement;
+using UnityEngine.Scripting;
 
 public static class Program
 {
@@ -28,6 +31,8 @@ public static class Program
 
     public static void Main()
     {
+        MethodInfo[] stubs = typeof(player).Assembly.GetType("Unity.VisualScripting.Generated.Aot.AotStubs").GetMethods(BindingFlags.Public | BindingFlags.Static | BindingFlags.DeclaredOnly);
+        Say($"AOT stubs in the game: {stubs.Length}, with [Preserve]: {stubs.Count(m => m.GetCustomAttribute<PreserveAttribute>() != null)}");
         Host.AddScene("Title", Title);
         Host.AddScene("Level", Level);
         SceneManager.LoadScene("Title");
@@ -96,7 +101,8 @@ public static class Program
         Host.Press(KeyCode.RightArrow);
         Hold(KeyCode.Space, 15);
         RunUntil(() => walker == null);
-        Say($"Landed on the patrol enemy: removed {walker == null}; {state()}");
+        bool invulnerable = (bool)typeof(player).GetField("_invulnerable", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(wormy);
+        Say($"Landed on the patrol enemy: removed {walker == null}, player invulnerable {invulnerable} for {wormy.invulnerabilityFrames} steps; {state()}");
 
         RunUntil(() => wormy.transform.position.x > 32.5f);
         Hold(KeyCode.Space, 15);
@@ -141,7 +147,7 @@ public static class Program
 
         while (wormy.transform.position.y < 11)
         {
-            Say($"Flying enemy at {flyer.transform.position}, closing in on the player at {wormy.transform.position}");
+            Say($"Flying enemy, its path re-planned every 0.5 s, at {flyer.transform.position}; the player at {wormy.transform.position}");
             for (int i = 0; i < 25 && wormy.transform.position.y < 11; i++)
             {
                 Run(1);
@@ -157,7 +163,6 @@ public static class Program
         RunUntil(() => wormy == null);
         Host.Release(KeyCode.DownArrow);
         Say($"Dropped onto the GameOver: player removed {wormy == null}; the camera followed it to {follower.transform.position}");
-        Say($"Flying enemy at {flyer.transform.position}; frames run: {frame}");
     }
 
     static float Hue(Color color)
