@@ -21,11 +21,10 @@ public class high : MonoBehaviour
     // Update is called once per frame
     void Update()
     {
-        // Saturation and brightness are pushed above 1 here; HSVToRGB takes hue in 0..1, so the
-        // 360 wrap is reached only after a long climb.
+        // Saturation and brightness are held at 1, so only the hue moves.
         Color.RGBToHSV(spriteRenderer.color, out hue, out sat, out bri);
-        sat++;
-        bri++;
+        sat = 1f;
+        bri = 1f;
         hue = hue + rainbowSpeed;
 
         if(hue > 360f ){

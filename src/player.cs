@@ -240,7 +240,7 @@ public class player : MonoBehaviour
         }
         else{
             //Air resistance
-            if(playerRB.velocity.x > airResistanceLimit){
+            if(playerRB.velocity.x > airResistanceLimit || playerRB.velocity.x < airResistanceLimit * -1){
                 if(_horizontalInput == 0){
                     playerRB.velocity = new Vector2(playerRB.velocity.x * airFriction, playerRB.velocity.y);
                 }
@@ -260,7 +260,7 @@ public class player : MonoBehaviour
     }
 
     void OnCollisionEnter2D(Collision2D other) {     
-        if(feetCollider.IsTouchingLayers(LayerMask.GetMask("Enemy"))){
+        if(feetCollider.IsTouchingLayers(LayerMask.GetMask("Enemy")) && other.gameObject.layer == LayerMask.NameToLayer("Enemy")){
             // A stomp counts only if the feet touch the enemy and the body does not.
             if(!bodyCollider.IsTouchingLayers(LayerMask.GetMask("Enemy"))){
                 Destroy(other.gameObject);

@@ -22,6 +22,18 @@ public class PlayerTests
         Assert.False(Flag("run"));
         Play.Hold(KeyCode.LeftArrow, 2);
         Assert.Equal(1f, Program.wormy.transform.localScale.x);
+
+        // A running jump to the left leaves the air above the cap, and air resistance slows it.
+        Host.Press(KeyCode.LeftArrow);
+        Play.Run(30);
+        Host.Press(KeyCode.Space);
+        Play.Run(2);
+        Host.Release(KeyCode.LeftArrow);
+        float launched = Play.Body(Program.wormy).velocity.x;
+        Play.Run(3);
+        Host.Release(KeyCode.Space);
+        Assert.True(launched < -Program.wormy.airResistanceLimit);
+        Assert.True(Play.Body(Program.wormy).velocity.x > launched * 0.95f);
     }
 
     [Fact]
@@ -92,8 +104,15 @@ public class PlayerTests
     public void LandingOnAnEnemyRemovesItAndLeavesThePlayerInvulnerable()
     {
         Play.Load("Level");
-        Play.Place(Program.wormy, Play.Position(Program.walker).x, -12);
+        // The feet come down on the enemy and on a step beside it in the same physics step.
+        float x = Play.Position(Program.walker).x;
+        GameObject step = new GameObject("Step");
+        step.layer = LayerMask.NameToLayer("Ground");
+        step.AddComponent<BoxCollider2D>();
+        Play.Place(step.transform, x - 1, -14.5f);
+        Play.Place(Program.wormy, x - 0.5f, -12.95f);
         Play.RunUntil(() => Program.walker == null, 100);
+        Assert.True(step);
         Assert.True(Play.Field<bool>(Program.wormy, "_invulnerable"));
         Assert.NotEqual(-7f, Play.Position(Program.wormy).x);
         Play.Run(Program.wormy.invulnerabilityFrames);
