@@ -101,7 +101,7 @@ public static class Program
         Host.Press(KeyCode.RightArrow);
         Hold(KeyCode.Space, 15);
         RunUntil(() => walker == null);
-        bool invulnerable = (bool)typeof(player).GetField("_invulnerable", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(wormy);
+        bool invulnerable = Field<bool>(wormy, "_invulnerable");
         Say($"Landed on the patrol enemy: removed {walker == null}, player invulnerable {invulnerable} for {wormy.invulnerabilityFrames} steps; {state()}");
 
         RunUntil(() => wormy.transform.position.x > 32.5f);
@@ -165,7 +165,7 @@ public static class Program
         Say($"Dropped onto the GameOver: player removed {wormy == null}; the camera followed it to {follower.transform.position}");
     }
 
-    static float Hue(Color color)
+    public static float Hue(Color color)
     {
         Color.RGBToHSV(color, out float hue, out _, out _);
         return hue;
@@ -184,7 +184,7 @@ public static class Program
         }
     }
 
-    static void Run(int frames)
+    public static void Run(int frames)
     {
         for (int i = 0; i < frames; i++)
         {
@@ -193,11 +193,19 @@ public static class Program
         }
     }
 
-    static void Hold(KeyCode key, int frames)
+    public static void Hold(KeyCode key, int frames)
     {
         Host.Press(key);
         Run(frames);
         Host.Release(key);
+    }
+
+    /// <summary>
+    /// Reads a script's private serialized field, as the inspector shows it.
+    /// </summary>
+    public static T Field<T>(object script, string name)
+    {
+        return (T)script.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(script);
     }
 
     static void Say(string what)

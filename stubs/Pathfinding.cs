@@ -33,11 +33,9 @@ namespace Pathfinding
         /// Hands the callback a path from start through cell centres to end, or a path whose error
         /// is true when no way through exists.
         /// </summary>
-        public Path StartPath(Vector3 start, Vector3 end, OnPathDelegate callback)
+        public void StartPath(Vector3 start, Vector3 end, OnPathDelegate callback)
         {
-            Path path = Search(start, end);
-            callback(path);
-            return path;
+            callback(Search(start, end));
         }
 
         static (int x, int y) Cell(Vector3 point)

@@ -14,7 +14,7 @@ public class FlyingEnemyTests
         float highest = float.MinValue;
         Play.RunUntil(() =>
         {
-            paths.Add(Play.Field<Path>(Program.flyer, "path"));
+            paths.Add(Program.Field<Path>(Program.flyer, "path"));
             highest = System.Math.Max(highest, Play.Position(Program.flyer).y);
             return Play.Position(Program.wormy).y < -10;
         }, 1000);
@@ -29,12 +29,12 @@ public class FlyingEnemyTests
     {
         Play.Load("Level");
         Play.Place(Program.wormy, 86, 1);
-        Play.RunUntil(() => Play.Field<Path>(Program.flyer, "path") != null);
-        Path old = Play.Field<Path>(Program.flyer, "path");
+        Play.RunUntil(() => Program.Field<Path>(Program.flyer, "path") != null);
+        Path old = Program.Field<Path>(Program.flyer, "path");
         Vector3 start = Play.Position(Program.flyer);
         Play.Place(Program.wormy, 86, 12);
-        Play.Run(60);
-        Assert.Same(old, Play.Field<Path>(Program.flyer, "path"));
+        Program.Run(60);
+        Assert.Same(old, Program.Field<Path>(Program.flyer, "path"));
         Assert.True(Vector2.Distance(start, Play.Position(Program.flyer)) > 1);
     }
 }

@@ -7,7 +7,7 @@ public class LevelTests
     public void CameraKeepsItsOffsetFromThePlayer()
     {
         Play.Load("Level");
-        Play.Hold(KeyCode.RightArrow, 30);
+        Program.Hold(KeyCode.RightArrow, 30);
         Vector3 expected = Play.Position(Program.wormy) + Program.follower.offset;
         Assert.Equal(expected.ToString(), Play.Position(Program.follower).ToString());
         Assert.NotEqual(-7f, Play.Position(Program.wormy).x);
@@ -20,16 +20,16 @@ public class LevelTests
         // The example's newColor is orange, (1, 0.5, 0), whose hue is 1/12.
         float start = 1 / 12f;
         SpriteRenderer sprite = Program.rainbow.GetComponent<SpriteRenderer>();
-        Assert.Equal(start + Program.rainbow.rainbowSpeed, Play.Hue(sprite.color), 4);
-        Play.Run(10);
-        Assert.Equal(start + 11 * Program.rainbow.rainbowSpeed, Play.Hue(sprite.color), 4);
+        Assert.Equal(start + Program.rainbow.rainbowSpeed, Program.Hue(sprite.color), 4);
+        Program.Run(10);
+        Assert.Equal(start + 11 * Program.rainbow.rainbowSpeed, Program.Hue(sprite.color), 4);
     }
 
     [Fact]
     public void InspectorOnlyComponentsAttachAndRun()
     {
         Play.Load("Level");
-        Play.Run(10);
+        Program.Run(10);
         Assert.NotNull(Program.defaults.GetComponent<DefaultBehavior>());
         Assert.NotNull(Program.defaults.GetComponent<DefaultPatrol>());
         Assert.NotNull(Program.defaults.GetComponent<test>());
@@ -42,7 +42,7 @@ public class LevelTests
         float least = float.MaxValue, most = float.MinValue;
         for (int i = 0; i < 2000; i++)
         {
-            Play.Run(1);
+            Program.Run(1);
             float x = Play.Position(Program.walker).x;
             least = System.Math.Min(least, x);
             most = System.Math.Max(most, x);
@@ -60,19 +60,19 @@ public class LevelTests
         Host.Press(KeyCode.RightArrow);
         Play.RunUntil(() => Program.leftWall.locked);
         Host.Release(KeyCode.RightArrow);
-        Play.Run(1);
+        Program.Run(1);
         Assert.True(Program.rightWall.locked);
         Assert.Equal(1f, Program.rightWall.spriteRenderer.color.a);
         Assert.False(Program.leftWall.boxCollider2D.isTrigger);
         Assert.False(Program.rightWall.boxCollider2D.isTrigger);
         Assert.InRange(Play.Position(Program.wormy).x, 42.5f, 61.5f);
 
-        Play.Run(998);
+        Program.Run(998);
         Assert.True(Program.leftWall.locked);
-        Play.Run(1);
+        Program.Run(1);
         Assert.False(Program.leftWall.locked);
         Assert.False(Program.rightWall.locked);
-        Play.Run(1);
+        Program.Run(1);
         Assert.Equal(0f, Program.leftWall.spriteRenderer.color.a);
         Assert.True(Program.leftWall.boxCollider2D.isTrigger);
         Assert.True(Program.rightWall.boxCollider2D.isTrigger);
@@ -86,7 +86,7 @@ public class LevelTests
         Host.Press(KeyCode.LeftArrow);
         Play.RunUntil(() => Play.Position(Program.wormy).x < 40);
         Host.Release(KeyCode.LeftArrow);
-        Play.Run(2);
+        Program.Run(2);
         Assert.False(Program.leftWall.locked);
         Assert.True(Program.leftWall.boxCollider2D.isTrigger);
     }
@@ -97,12 +97,12 @@ public class LevelTests
         Play.Load("Level");
         SpriteRenderer sprite = Program.mush.GetComponent<SpriteRenderer>();
         Assert.Equal(0.4f, sprite.color.a);
-        float hue = Play.Hue(sprite.color);
-        Play.Run(10);
-        Assert.Equal(hue + 0.02f, Play.Hue(sprite.color), 4);
+        float hue = Program.Hue(sprite.color);
+        Program.Run(10);
+        Assert.Equal(hue + 0.02f, Program.Hue(sprite.color), 4);
 
         Play.Place(Program.wormy, 46, -14);
-        Play.Run(1);
+        Program.Run(1);
         Assert.True(Program.mush == null);
     }
 
@@ -113,14 +113,14 @@ public class LevelTests
         SpriteRenderer sprite = Program.zone.GetComponent<SpriteRenderer>();
         Assert.Equal(0f, sprite.color.a);
         Play.Place(Program.wormy, 50, -14);
-        Play.Run(2);
+        Program.Run(2);
         Assert.Equal(0.25f, sprite.color.a);
         Assert.Null(Program.zone.GetComponent<BoxCollider2D>());
-        float hue = Play.Hue(sprite.color);
-        Play.Run(10);
-        Assert.Equal(hue + 0.02f, Play.Hue(sprite.color), 4);
+        float hue = Program.Hue(sprite.color);
+        Program.Run(10);
+        Assert.Equal(hue + 0.02f, Program.Hue(sprite.color), 4);
 
-        Play.Run(990);
+        Program.Run(990);
         Assert.False(Program.zone.isTriggered);
         Assert.Equal(0f, sprite.color.a);
     }
@@ -131,22 +131,22 @@ public class LevelTests
         Play.Load("Level");
         PlatformEffector2D effector = Program.platform.GetComponent<PlatformEffector2D>();
         Play.Place(Program.wormy, 86, 12);
-        Play.Run(5);
+        Program.Run(5);
         Host.Press(KeyCode.DownArrow);
-        Play.Run(20);
+        Program.Run(20);
         Assert.Equal(0f, effector.rotationalOffset);
         Assert.Equal(12f, Play.Position(Program.wormy).y, 2);
-        Play.Run(10);
+        Program.Run(10);
         Assert.Equal(180f, effector.rotationalOffset);
         Play.RunUntil(() => Play.Position(Program.wormy).y < 9);
         Host.Release(KeyCode.DownArrow);
 
-        Play.Hold(KeyCode.UpArrow, 1);
+        Program.Hold(KeyCode.UpArrow, 1);
         Assert.Equal(0f, effector.rotationalOffset);
-        Play.Hold(KeyCode.DownArrow, 30);
+        Program.Hold(KeyCode.DownArrow, 30);
         Assert.Equal(180f, effector.rotationalOffset);
-        Play.Hold(KeyCode.Space, 1);
-        Play.Run(1);
+        Program.Hold(KeyCode.Space, 1);
+        Program.Run(1);
         Assert.Equal(0f, effector.rotationalOffset);
     }
 }

@@ -1,5 +1,4 @@
 using System;
-using System.Reflection;
 using UnityEngine;
 using UnityEngine.SceneManagement;
 using Xunit;
@@ -24,33 +23,16 @@ static class Play
         Host.AddScene("Title", Program.Title);
         Host.AddScene("Level", Program.Level);
         SceneManager.LoadScene(scene);
-        Run(1);
+        Program.Run(1);
     }
 
-    public static void Run(int frames)
+    public static void RunUntil(Func<bool> done, int limit = 3000)
     {
-        for (int i = 0; i < frames; i++)
-        {
-            Host.Frame();
-        }
-    }
-
-    public static int RunUntil(Func<bool> done, int limit = 3000)
-    {
-        int frames = 0;
-        for (; !done(); frames++)
+        for (int frames = 0; !done(); frames++)
         {
             Assert.True(frames < limit, "timed out");
-            Host.Frame();
+            Program.Run(1);
         }
-        return frames;
-    }
-
-    public static void Hold(KeyCode key, int frames)
-    {
-        Host.Press(key);
-        Run(frames);
-        Host.Release(key);
     }
 
     public static void Place(Component component, float x, float y)
@@ -66,19 +48,5 @@ static class Play
     public static Rigidbody2D Body(Component component)
     {
         return component.GetComponent<Rigidbody2D>();
-    }
-
-    public static float Hue(Color color)
-    {
-        Color.RGBToHSV(color, out float hue, out _, out _);
-        return hue;
-    }
-
-    /// <summary>
-    /// Reads a script's private serialized field, as the inspector shows it.
-    /// </summary>
-    public static T Field<T>(object script, string name)
-    {
-        return (T)script.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic).GetValue(script);
     }
 }

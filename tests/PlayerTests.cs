@@ -12,25 +12,25 @@ public class PlayerTests
     public void PlayerRunsUpToSpeedCapFacesItsWayAndFrictionStopsIt()
     {
         Play.Load("Level");
-        Play.Hold(KeyCode.RightArrow, 30);
+        Program.Hold(KeyCode.RightArrow, 30);
         Assert.InRange(Play.Body(Program.wormy).velocity.x, Program.wormy.speedCap, Program.wormy.speedCap + Program.wormy.speed);
         Assert.Equal(-1f, Program.wormy.transform.localScale.x);
         Assert.True(Flag("run"));
 
-        Play.Run(15);
+        Program.Run(15);
         Assert.Equal(0f, Play.Body(Program.wormy).velocity.x);
         Assert.False(Flag("run"));
-        Play.Hold(KeyCode.LeftArrow, 2);
+        Program.Hold(KeyCode.LeftArrow, 2);
         Assert.Equal(1f, Program.wormy.transform.localScale.x);
 
         // A running jump to the left leaves the air above the cap, and air resistance slows it.
         Host.Press(KeyCode.LeftArrow);
-        Play.Run(30);
+        Program.Run(30);
         Host.Press(KeyCode.Space);
-        Play.Run(2);
+        Program.Run(2);
         Host.Release(KeyCode.LeftArrow);
         float launched = Play.Body(Program.wormy).velocity.x;
-        Play.Run(3);
+        Program.Run(3);
         Host.Release(KeyCode.Space);
         Assert.True(launched < -Program.wormy.airResistanceLimit);
         Assert.True(Play.Body(Program.wormy).velocity.x > launched * 0.95f);
@@ -42,20 +42,20 @@ public class PlayerTests
         Play.Load("Level");
         Rigidbody2D body = Play.Body(Program.wormy);
         Host.Press(KeyCode.Space);
-        Play.Run(5);
+        Program.Run(5);
         Assert.True(Play.Position(Program.wormy).y > -13);
         Assert.True(Flag("jump"));
         Host.Release(KeyCode.Space);
-        Play.Run(2);
+        Program.Run(2);
         Assert.True(body.velocity.y <= Program.wormy.minJumpSpeed);
 
         Host.Press(KeyCode.Space);
-        Play.Run(2);
+        Program.Run(2);
         Host.Release(KeyCode.Space);
         Assert.True(body.velocity.y > Program.wormy.maxJumpSpeed);
-        Play.Run(5);
+        Program.Run(5);
         float rising = body.velocity.y;
-        Play.Hold(KeyCode.Space, 2);
+        Program.Hold(KeyCode.Space, 2);
         Assert.True(body.velocity.y < rising);
         Play.RunUntil(() => !Flag("jump"));
         Assert.Equal(-14f, Play.Position(Program.wormy).y, 2);
@@ -90,13 +90,13 @@ public class PlayerTests
         Assert.Equal("(-7.00, -14.00, 0.00)", Play.Position(Program.wormy).ToString());
 
         Play.Place(Program.wormy, 56, -14);
-        Play.Run(2);
+        Program.Run(2);
         Assert.True(Program.wormy.checkpoint1);
         Play.Place(Program.wormy, 30, -25);
         Play.RunUntil(() => Play.Position(Program.wormy).y < -28.99f);
-        Play.Run(19);
+        Program.Run(19);
         Assert.Equal(-29f, Play.Position(Program.wormy).y, 2);
-        Play.Run(1);
+        Program.Run(1);
         Assert.Equal("(86.00, 12.00, 0.00)", Play.Position(Program.wormy).ToString());
     }
 
@@ -113,12 +113,12 @@ public class PlayerTests
         Play.Place(Program.wormy, x - 0.5f, -12.95f);
         Play.RunUntil(() => Program.walker == null, 100);
         Assert.True(step);
-        Assert.True(Play.Field<bool>(Program.wormy, "_invulnerable"));
+        Assert.True(Program.Field<bool>(Program.wormy, "_invulnerable"));
         Assert.NotEqual(-7f, Play.Position(Program.wormy).x);
-        Play.Run(Program.wormy.invulnerabilityFrames);
-        Assert.True(Play.Field<bool>(Program.wormy, "_invulnerable"));
-        Play.Run(1);
-        Assert.False(Play.Field<bool>(Program.wormy, "_invulnerable"));
+        Program.Run(Program.wormy.invulnerabilityFrames);
+        Assert.True(Program.Field<bool>(Program.wormy, "_invulnerable"));
+        Program.Run(1);
+        Assert.False(Program.Field<bool>(Program.wormy, "_invulnerable"));
     }
 
     [Fact]

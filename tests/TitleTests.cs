@@ -12,9 +12,9 @@ public class TitleTests
     {
         Play.Load("Title");
         TextMeshProUGUI text = Program.startButton.GetComponentInChildren<TextMeshProUGUI>();
-        Assert.Equal(0f, Play.Hue(text.color), 4);
-        Play.Run(10);
-        Assert.Equal(0.005f, Play.Hue(text.color), 4);
+        Assert.Equal(0f, Program.Hue(text.color), 4);
+        Program.Run(10);
+        Assert.Equal(0.005f, Program.Hue(text.color), 4);
 
         Program.startButton.LoadLevel();
         Assert.Equal("Level", SceneManager.GetActiveScene().name);
@@ -48,11 +48,11 @@ public class TitleTests
     {
         Play.Load("Title");
         TextMeshProUGUI text = Program.titleText.GetComponentInChildren<TextMeshProUGUI>();
-        Play.Run(1);
-        Assert.Equal(0.0005f, Play.Hue(text.color), 4);
-        Play.Run(1989);
-        Assert.Equal(0.995f, Play.Hue(text.color), 2);
-        Play.Run(20);
-        Assert.True(Play.Hue(text.color) < 0.01f);
+        Program.Run(1);
+        Assert.Equal(0.0005f, Program.Hue(text.color), 4);
+        Program.Run(1989);
+        Assert.Equal(0.995f, Program.Hue(text.color), 2);
+        Program.Run(20);
+        Assert.True(Program.Hue(text.color) < 0.01f);
     }
 }
