@@ -17,17 +17,13 @@ namespace Unity.VisualScripting.Generated.Aot
             // The operands are typed as UnityEngine.Object rather than Mask because the operator
             // is declared on UnityEngine.Object and Mask inherits it. default gives null, so no
             // live scene object is needed for this body to compile or run.
-            UnityEngine.Object _target = default(UnityEngine.Object);
-            UnityEngine.Object L_0002;
-            UnityEngine.Object L_0005;
-            L_0002 = _target;
-            // L_0005 takes the same reference as L_0002, so both operands are the same null. The
-            // values do not matter; only the operator call site does.
-            L_0005 = L_0002;
+            UnityEngine.Object arg0 = default(UnityEngine.Object);
+            // Both operands are null: the values do not matter, only the operator call site does.
+            UnityEngine.Object arg1 = default(UnityEngine.Object);
             // Because the static operand types declare an overloaded !=, this binds Unity's
             // operator rather than a plain reference comparison. With both sides null the result
-            // is false. o0 only gives the call site somewhere to land.
-            var o0 = (L_0002 != L_0005);
+            // is false. The result only gives the call site somewhere to land.
+            var result = (arg0 != arg1);
             // Closing the invoker over <Object, Object, Boolean> names the two-operand,
             // bool-returning signature explicitly, so that instantiation exists in an
             // ahead-of-time build. Boolean is a value type, so this instantiation is distinct from
@@ -36,7 +32,7 @@ namespace Unity.VisualScripting.Generated.Aot
             // Both Invoke overloads are named, one taking the target and both operands and one
             // taking only the target, so each is kept for this instantiation. Naming only one
             // would leave the other exposed to stripping.
-            invoker0.Invoke(null, L_0002, L_0005);
+            invoker0.Invoke(null, arg0, arg1);
             invoker0.Invoke(null);
         }
 
@@ -48,19 +44,17 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_UI_MaskableGraphic_op_Implicit()
         {
-            UnityEngine.Object _target = default(UnityEngine.Object);
-            UnityEngine.Object L_0001;
-            L_0001 = _target;
+            UnityEngine.Object arg0 = default(UnityEngine.Object);
             // The cast syntax still selects Unity's implicit bool conversion (op_Implicit). For
             // the null held here it yields false, the same answer Unity gives for a destroyed
             // object.
-            var o0 = (System.Boolean)(L_0001);
+            var result = (System.Boolean)arg0;
             // A one-operand operator needs the <Object, Boolean> instantiation. It is separate
             // from the two-operand one above, so it has to be kept on its own.
             StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
             // As in the two-operand stubs, both Invoke overloads are named so neither is stripped
             // from this instantiation.
-            invoker0.Invoke(null, L_0001);
+            invoker0.Invoke(null, arg0);
             invoker0.Invoke(null);
         }
 
@@ -71,16 +65,13 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_UI_MaskableGraphic_op_Equality()
         {
-            UnityEngine.Object _target = default(UnityEngine.Object);
-            UnityEngine.Object L_0002;
-            UnityEngine.Object L_0005;
-            L_0002 = _target;
-            L_0005 = L_0002;
+            UnityEngine.Object arg0 = default(UnityEngine.Object);
+            UnityEngine.Object arg1 = default(UnityEngine.Object);
             // Unity's == with both operands the same null gives true, the mirror of the false that
             // the != stubs compute.
-            var o0 = (L_0002 == L_0005);
+            var result = (arg0 == arg1);
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            invoker0.Invoke(null, L_0002, L_0005);
+            invoker0.Invoke(null, arg0, arg1);
             invoker0.Invoke(null);
         }
 
@@ -90,14 +81,11 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_UI_MaskableGraphic_op_Inequality()
         {
-            UnityEngine.Object _target = default(UnityEngine.Object);
-            UnityEngine.Object L_0002;
-            UnityEngine.Object L_0005;
-            L_0002 = _target;
-            L_0005 = L_0002;
-            var o0 = (L_0002 != L_0005);
+            UnityEngine.Object arg0 = default(UnityEngine.Object);
+            UnityEngine.Object arg1 = default(UnityEngine.Object);
+            var result = (arg0 != arg1);
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            invoker0.Invoke(null, L_0002, L_0005);
+            invoker0.Invoke(null, arg0, arg1);
             invoker0.Invoke(null);
         }
 
@@ -108,42 +96,34 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_UI_RawImage_op_Implicit()
         {
-            UnityEngine.Object _target = default(UnityEngine.Object);
-            UnityEngine.Object L_0001;
-            L_0001 = _target;
-            var o0 = (System.Boolean)(L_0001);
+            UnityEngine.Object arg0 = default(UnityEngine.Object);
+            var result = (System.Boolean)arg0;
             StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            invoker0.Invoke(null, L_0001);
+            invoker0.Invoke(null, arg0);
             invoker0.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_UI_RawImage_op_Equality()
         {
-            UnityEngine.Object _target = default(UnityEngine.Object);
-            UnityEngine.Object L_0002;
-            UnityEngine.Object L_0005;
-            L_0002 = _target;
-            L_0005 = L_0002;
+            UnityEngine.Object arg0 = default(UnityEngine.Object);
+            UnityEngine.Object arg1 = default(UnityEngine.Object);
             // As with every == stub here, both operands alias one null, so the comparison
             // evaluates to true.
-            var o0 = (L_0002 == L_0005);
+            var result = (arg0 == arg1);
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            invoker0.Invoke(null, L_0002, L_0005);
+            invoker0.Invoke(null, arg0, arg1);
             invoker0.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_UI_RawImage_op_Inequality()
         {
-            UnityEngine.Object _target = default(UnityEngine.Object);
-            UnityEngine.Object L_0002;
-            UnityEngine.Object L_0005;
-            L_0002 = _target;
-            L_0005 = L_0002;
-            var o0 = (L_0002 != L_0005);
+            UnityEngine.Object arg0 = default(UnityEngine.Object);
+            UnityEngine.Object arg1 = default(UnityEngine.Object);
+            var result = (arg0 != arg1);
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            invoker0.Invoke(null, L_0002, L_0005);
+            invoker0.Invoke(null, arg0, arg1);
             invoker0.Invoke(null);
         }
 
@@ -154,40 +134,32 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_UI_RectMask2D_op_Implicit()
         {
-            UnityEngine.Object _target = default(UnityEngine.Object);
-            UnityEngine.Object L_0001;
-            L_0001 = _target;
-            var o0 = (System.Boolean)(L_0001);
+            UnityEngine.Object arg0 = default(UnityEngine.Object);
+            var result = (System.Boolean)arg0;
             StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            invoker0.Invoke(null, L_0001);
+            invoker0.Invoke(null, arg0);
             invoker0.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_UI_RectMask2D_op_Equality()
         {
-            UnityEngine.Object _target = default(UnityEngine.Object);
-            UnityEngine.Object L_0002;
-            UnityEngine.Object L_0005;
-            L_0002 = _target;
-            L_0005 = L_0002;
-            var o0 = (L_0002 == L_0005);
+            UnityEngine.Object arg0 = default(UnityEngine.Object);
+            UnityEngine.Object arg1 = default(UnityEngine.Object);
+            var result = (arg0 == arg1);
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            invoker0.Invoke(null, L_0002, L_0005);
+            invoker0.Invoke(null, arg0, arg1);
             invoker0.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_UI_RectMask2D_op_Inequality()
         {
-            UnityEngine.Object _target = default(UnityEngine.Object);
-            UnityEngine.Object L_0002;
-            UnityEngine.Object L_0005;
-            L_0002 = _target;
-            L_0005 = L_0002;
-            var o0 = (L_0002 != L_0005);
+            UnityEngine.Object arg0 = default(UnityEngine.Object);
+            UnityEngine.Object arg1 = default(UnityEngine.Object);
+            var result = (arg0 != arg1);
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            invoker0.Invoke(null, L_0002, L_0005);
+            invoker0.Invoke(null, arg0, arg1);
             invoker0.Invoke(null);
         }
 
@@ -198,40 +170,32 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_UI_Scrollbar_op_Implicit()
         {
-            UnityEngine.Object _target = default(UnityEngine.Object);
-            UnityEngine.Object L_0001;
-            L_0001 = _target;
-            var o0 = (System.Boolean)(L_0001);
+            UnityEngine.Object arg0 = default(UnityEngine.Object);
+            var result = (System.Boolean)arg0;
             StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            invoker0.Invoke(null, L_0001);
+            invoker0.Invoke(null, arg0);
             invoker0.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_UI_Scrollbar_op_Equality()
         {
-            UnityEngine.Object _target = default(UnityEngine.Object);
-            UnityEngine.Object L_0002;
-            UnityEngine.Object L_0005;
-            L_0002 = _target;
-            L_0005 = L_0002;
-            var o0 = (L_0002 == L_0005);
+            UnityEngine.Object arg0 = default(UnityEngine.Object);
+            UnityEngine.Object arg1 = default(UnityEngine.Object);
+            var result = (arg0 == arg1);
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            invoker0.Invoke(null, L_0002, L_0005);
+            invoker0.Invoke(null, arg0, arg1);
             invoker0.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_UI_Scrollbar_op_Inequality()
         {
-            UnityEngine.Object _target = default(UnityEngine.Object);
-            UnityEngine.Object L_0002;
-            UnityEngine.Object L_0005;
-            L_0002 = _target;
-            L_0005 = L_0002;
-            var o0 = (L_0002 != L_0005);
+            UnityEngine.Object arg0 = default(UnityEngine.Object);
+            UnityEngine.Object arg1 = default(UnityEngine.Object);
+            var result = (arg0 != arg1);
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            invoker0.Invoke(null, L_0002, L_0005);
+            invoker0.Invoke(null, arg0, arg1);
             invoker0.Invoke(null);
         }
 
@@ -242,40 +206,32 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_UI_ScrollRect_op_Implicit()
         {
-            UnityEngine.Object _target = default(UnityEngine.Object);
-            UnityEngine.Object L_0001;
-            L_0001 = _target;
-            var o0 = (System.Boolean)(L_0001);
+            UnityEngine.Object arg0 = default(UnityEngine.Object);
+            var result = (System.Boolean)arg0;
             StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            invoker0.Invoke(null, L_0001);
+            invoker0.Invoke(null, arg0);
             invoker0.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_UI_ScrollRect_op_Equality()
         {
-            UnityEngine.Object _target = default(UnityEngine.Object);
-            UnityEngine.Object L_0002;
-            UnityEngine.Object L_0005;
-            L_0002 = _target;
-            L_0005 = L_0002;
-            var o0 = (L_0002 == L_0005);
+            UnityEngine.Object arg0 = default(UnityEngine.Object);
+            UnityEngine.Object arg1 = default(UnityEngine.Object);
+            var result = (arg0 == arg1);
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            invoker0.Invoke(null, L_0002, L_0005);
+            invoker0.Invoke(null, arg0, arg1);
             invoker0.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_UI_ScrollRect_op_Inequality()
         {
-            UnityEngine.Object _target = default(UnityEngine.Object);
-            UnityEngine.Object L_0002;
-            UnityEngine.Object L_0005;
-            L_0002 = _target;
-            L_0005 = L_0002;
-            var o0 = (L_0002 != L_0005);
+            UnityEngine.Object arg0 = default(UnityEngine.Object);
+            UnityEngine.Object arg1 = default(UnityEngine.Object);
+            var result = (arg0 != arg1);
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            invoker0.Invoke(null, L_0002, L_0005);
+            invoker0.Invoke(null, arg0, arg1);
             invoker0.Invoke(null);
         }
 
@@ -286,40 +242,32 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_UI_Selectable_op_Implicit()
         {
-            UnityEngine.Object _target = default(UnityEngine.Object);
-            UnityEngine.Object L_0001;
-            L_0001 = _target;
-            var o0 = (System.Boolean)(L_0001);
+            UnityEngine.Object arg0 = default(UnityEngine.Object);
+            var result = (System.Boolean)arg0;
             StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            invoker0.Invoke(null, L_0001);
+            invoker0.Invoke(null, arg0);
             invoker0.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_UI_Selectable_op_Equality()
         {
-            UnityEngine.Object _target = default(UnityEngine.Object);
-            UnityEngine.Object L_0002;
-            UnityEngine.Object L_0005;
-            L_0002 = _target;
-            L_0005 = L_0002;
-            var o0 = (L_0002 == L_0005);
+            UnityEngine.Object arg0 = default(UnityEngine.Object);
+            UnityEngine.Object arg1 = default(UnityEngine.Object);
+            var result = (arg0 == arg1);
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            invoker0.Invoke(null, L_0002, L_0005);
+            invoker0.Invoke(null, arg0, arg1);
             invoker0.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_UI_Selectable_op_Inequality()
         {
-            UnityEngine.Object _target = default(UnityEngine.Object);
-            UnityEngine.Object L_0002;
-            UnityEngine.Object L_0005;
-            L_0002 = _target;
-            L_0005 = L_0002;
-            var o0 = (L_0002 != L_0005);
+            UnityEngine.Object arg0 = default(UnityEngine.Object);
+            UnityEngine.Object arg1 = default(UnityEngine.Object);
+            var result = (arg0 != arg1);
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            invoker0.Invoke(null, L_0002, L_0005);
+            invoker0.Invoke(null, arg0, arg1);
             invoker0.Invoke(null);
         }
 
@@ -329,40 +277,32 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_UI_Slider_op_Implicit()
         {
-            UnityEngine.Object _target = default(UnityEngine.Object);
-            UnityEngine.Object L_0001;
-            L_0001 = _target;
-            var o0 = (System.Boolean)(L_0001);
+            UnityEngine.Object arg0 = default(UnityEngine.Object);
+            var result = (System.Boolean)arg0;
             StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            invoker0.Invoke(null, L_0001);
+            invoker0.Invoke(null, arg0);
             invoker0.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_UI_Slider_op_Equality()
         {
-            UnityEngine.Object _target = default(UnityEngine.Object);
-            UnityEngine.Object L_0002;
-            UnityEngine.Object L_0005;
-            L_0002 = _target;
-            L_0005 = L_0002;
-            var o0 = (L_0002 == L_0005);
+            UnityEngine.Object arg0 = default(UnityEngine.Object);
+            UnityEngine.Object arg1 = default(UnityEngine.Object);
+            var result = (arg0 == arg1);
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            invoker0.Invoke(null, L_0002, L_0005);
+            invoker0.Invoke(null, arg0, arg1);
             invoker0.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_UI_Slider_op_Inequality()
         {
-            UnityEngine.Object _target = default(UnityEngine.Object);
-            UnityEngine.Object L_0002;
-            UnityEngine.Object L_0005;
-            L_0002 = _target;
-            L_0005 = L_0002;
-            var o0 = (L_0002 != L_0005);
+            UnityEngine.Object arg0 = default(UnityEngine.Object);
+            UnityEngine.Object arg1 = default(UnityEngine.Object);
+            var result = (arg0 != arg1);
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            invoker0.Invoke(null, L_0002, L_0005);
+            invoker0.Invoke(null, arg0, arg1);
             invoker0.Invoke(null);
         }
 
@@ -372,40 +312,32 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_UI_Text_op_Implicit()
         {
-            UnityEngine.Object _target = default(UnityEngine.Object);
-            UnityEngine.Object L_0001;
-            L_0001 = _target;
-            var o0 = (System.Boolean)(L_0001);
+            UnityEngine.Object arg0 = default(UnityEngine.Object);
+            var result = (System.Boolean)arg0;
             StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            invoker0.Invoke(null, L_0001);
+            invoker0.Invoke(null, arg0);
             invoker0.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_UI_Text_op_Equality()
         {
-            UnityEngine.Object _target = default(UnityEngine.Object);
-            UnityEngine.Object L_0002;
-            UnityEngine.Object L_0005;
-            L_0002 = _target;
-            L_0005 = L_0002;
-            var o0 = (L_0002 == L_0005);
+            UnityEngine.Object arg0 = default(UnityEngine.Object);
+            UnityEngine.Object arg1 = default(UnityEngine.Object);
+            var result = (arg0 == arg1);
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            invoker0.Invoke(null, L_0002, L_0005);
+            invoker0.Invoke(null, arg0, arg1);
             invoker0.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_UI_Text_op_Inequality()
         {
-            UnityEngine.Object _target = default(UnityEngine.Object);
-            UnityEngine.Object L_0002;
-            UnityEngine.Object L_0005;
-            L_0002 = _target;
-            L_0005 = L_0002;
-            var o0 = (L_0002 != L_0005);
+            UnityEngine.Object arg0 = default(UnityEngine.Object);
+            UnityEngine.Object arg1 = default(UnityEngine.Object);
+            var result = (arg0 != arg1);
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            invoker0.Invoke(null, L_0002, L_0005);
+            invoker0.Invoke(null, arg0, arg1);
             invoker0.Invoke(null);
         }
 
@@ -415,40 +347,32 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_UI_Toggle_op_Implicit()
         {
-            UnityEngine.Object _target = default(UnityEngine.Object);
-            UnityEngine.Object L_0001;
-            L_0001 = _target;
-            var o0 = (System.Boolean)(L_0001);
+            UnityEngine.Object arg0 = default(UnityEngine.Object);
+            var result = (System.Boolean)arg0;
             StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            invoker0.Invoke(null, L_0001);
+            invoker0.Invoke(null, arg0);
             invoker0.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_UI_Toggle_op_Equality()
         {
-            UnityEngine.Object _target = default(UnityEngine.Object);
-            UnityEngine.Object L_0002;
-            UnityEngine.Object L_0005;
-            L_0002 = _target;
-            L_0005 = L_0002;
-            var o0 = (L_0002 == L_0005);
+            UnityEngine.Object arg0 = default(UnityEngine.Object);
+            UnityEngine.Object arg1 = default(UnityEngine.Object);
+            var result = (arg0 == arg1);
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            invoker0.Invoke(null, L_0002, L_0005);
+            invoker0.Invoke(null, arg0, arg1);
             invoker0.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_UI_Toggle_op_Inequality()
         {
-            UnityEngine.Object _target = default(UnityEngine.Object);
-            UnityEngine.Object L_0002;
-            UnityEngine.Object L_0005;
-            L_0002 = _target;
-            L_0005 = L_0002;
-            var o0 = (L_0002 != L_0005);
+            UnityEngine.Object arg0 = default(UnityEngine.Object);
+            UnityEngine.Object arg1 = default(UnityEngine.Object);
+            var result = (arg0 != arg1);
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            invoker0.Invoke(null, L_0002, L_0005);
+            invoker0.Invoke(null, arg0, arg1);
             invoker0.Invoke(null);
         }
 
@@ -459,40 +383,32 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_UI_ToggleGroup_op_Implicit()
         {
-            UnityEngine.Object _target = default(UnityEngine.Object);
-            UnityEngine.Object L_0001;
-            L_0001 = _target;
-            var o0 = (System.Boolean)(L_0001);
+            UnityEngine.Object arg0 = default(UnityEngine.Object);
+            var result = (System.Boolean)arg0;
             StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            invoker0.Invoke(null, L_0001);
+            invoker0.Invoke(null, arg0);
             invoker0.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_UI_ToggleGroup_op_Equality()
         {
-            UnityEngine.Object _target = default(UnityEngine.Object);
-            UnityEngine.Object L_0002;
-            UnityEngine.Object L_0005;
-            L_0002 = _target;
-            L_0005 = L_0002;
-            var o0 = (L_0002 == L_0005);
+            UnityEngine.Object arg0 = default(UnityEngine.Object);
+            UnityEngine.Object arg1 = default(UnityEngine.Object);
+            var result = (arg0 == arg1);
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            invoker0.Invoke(null, L_0002, L_0005);
+            invoker0.Invoke(null, arg0, arg1);
             invoker0.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_UI_ToggleGroup_op_Inequality()
         {
-            UnityEngine.Object _target = default(UnityEngine.Object);
-            UnityEngine.Object L_0002;
-            UnityEngine.Object L_0005;
-            L_0002 = _target;
-            L_0005 = L_0002;
-            var o0 = (L_0002 != L_0005);
+            UnityEngine.Object arg0 = default(UnityEngine.Object);
+            UnityEngine.Object arg1 = default(UnityEngine.Object);
+            var result = (arg0 != arg1);
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            invoker0.Invoke(null, L_0002, L_0005);
+            invoker0.Invoke(null, arg0, arg1);
             invoker0.Invoke(null);
         }
 
@@ -503,40 +419,32 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_UI_BaseMeshEffect_op_Implicit()
         {
-            UnityEngine.Object _target = default(UnityEngine.Object);
-            UnityEngine.Object L_0001;
-            L_0001 = _target;
-            var o0 = (System.Boolean)(L_0001);
+            UnityEngine.Object arg0 = default(UnityEngine.Object);
+            var result = (System.Boolean)arg0;
             StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            invoker0.Invoke(null, L_0001);
+            invoker0.Invoke(null, arg0);
             invoker0.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_UI_BaseMeshEffect_op_Equality()
         {
-            UnityEngine.Object _target = default(UnityEngine.Object);
-            UnityEngine.Object L_0002;
-            UnityEngine.Object L_0005;
-            L_0002 = _target;
-            L_0005 = L_0002;
-            var o0 = (L_0002 == L_0005);
+            UnityEngine.Object arg0 = default(UnityEngine.Object);
+            UnityEngine.Object arg1 = default(UnityEngine.Object);
+            var result = (arg0 == arg1);
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            invoker0.Invoke(null, L_0002, L_0005);
+            invoker0.Invoke(null, arg0, arg1);
             invoker0.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_UI_BaseMeshEffect_op_Inequality()
         {
-            UnityEngine.Object _target = default(UnityEngine.Object);
-            UnityEngine.Object L_0002;
-            UnityEngine.Object L_0005;
-            L_0002 = _target;
-            L_0005 = L_0002;
-            var o0 = (L_0002 != L_0005);
+            UnityEngine.Object arg0 = default(UnityEngine.Object);
+            UnityEngine.Object arg1 = default(UnityEngine.Object);
+            var result = (arg0 != arg1);
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            invoker0.Invoke(null, L_0002, L_0005);
+            invoker0.Invoke(null, arg0, arg1);
             invoker0.Invoke(null);
         }
 
@@ -546,40 +454,32 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_UI_Outline_op_Implicit()
         {
-            UnityEngine.Object _target = default(UnityEngine.Object);
-            UnityEngine.Object L_0001;
-            L_0001 = _target;
-            var o0 = (System.Boolean)(L_0001);
+            UnityEngine.Object arg0 = default(UnityEngine.Object);
+            var result = (System.Boolean)arg0;
             StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            invoker0.Invoke(null, L_0001);
+            invoker0.Invoke(null, arg0);
             invoker0.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_UI_Outline_op_Equality()
         {
-            UnityEngine.Object _target = default(UnityEngine.Object);
-            UnityEngine.Object L_0002;
-            UnityEngine.Object L_0005;
-            L_0002 = _target;
-            L_0005 = L_0002;
-            var o0 = (L_0002 == L_0005);
+            UnityEngine.Object arg0 = default(UnityEngine.Object);
+            UnityEngine.Object arg1 = default(UnityEngine.Object);
+            var result = (arg0 == arg1);
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            invoker0.Invoke(null, L_0002, L_0005);
+            invoker0.Invoke(null, arg0, arg1);
             invoker0.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_UI_Outline_op_Inequality()
         {
-            UnityEngine.Object _target = default(UnityEngine.Object);
-            UnityEngine.Object L_0002;
-            UnityEngine.Object L_0005;
-            L_0002 = _target;
-            L_0005 = L_0002;
-            var o0 = (L_0002 != L_0005);
+            UnityEngine.Object arg0 = default(UnityEngine.Object);
+            UnityEngine.Object arg1 = default(UnityEngine.Object);
+            var result = (arg0 != arg1);
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            invoker0.Invoke(null, L_0002, L_0005);
+            invoker0.Invoke(null, arg0, arg1);
             invoker0.Invoke(null);
         }
 
@@ -590,40 +490,32 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_UI_PositionAsUV1_op_Implicit()
         {
-            UnityEngine.Object _target = default(UnityEngine.Object);
-            UnityEngine.Object L_0001;
-            L_0001 = _target;
-            var o0 = (System.Boolean)(L_0001);
+            UnityEngine.Object arg0 = default(UnityEngine.Object);
+            var result = (System.Boolean)arg0;
             StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            invoker0.Invoke(null, L_0001);
+            invoker0.Invoke(null, arg0);
             invoker0.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_UI_PositionAsUV1_op_Equality()
         {
-            UnityEngine.Object _target = default(UnityEngine.Object);
-            UnityEngine.Object L_0002;
-            UnityEngine.Object L_0005;
-            L_0002 = _target;
-            L_0005 = L_0002;
-            var o0 = (L_0002 == L_0005);
+            UnityEngine.Object arg0 = default(UnityEngine.Object);
+            UnityEngine.Object arg1 = default(UnityEngine.Object);
+            var result = (arg0 == arg1);
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            invoker0.Invoke(null, L_0002, L_0005);
+            invoker0.Invoke(null, arg0, arg1);
             invoker0.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_UI_PositionAsUV1_op_Inequality()
         {
-            UnityEngine.Object _target = default(UnityEngine.Object);
-            UnityEngine.Object L_0002;
-            UnityEngine.Object L_0005;
-            L_0002 = _target;
-            L_0005 = L_0002;
-            var o0 = (L_0002 != L_0005);
+            UnityEngine.Object arg0 = default(UnityEngine.Object);
+            UnityEngine.Object arg1 = default(UnityEngine.Object);
+            var result = (arg0 != arg1);
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            invoker0.Invoke(null, L_0002, L_0005);
+            invoker0.Invoke(null, arg0, arg1);
             invoker0.Invoke(null);
         }
 
@@ -633,40 +525,32 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_UI_Shadow_op_Implicit()
         {
-            UnityEngine.Object _target = default(UnityEngine.Object);
-            UnityEngine.Object L_0001;
-            L_0001 = _target;
-            var o0 = (System.Boolean)(L_0001);
+            UnityEngine.Object arg0 = default(UnityEngine.Object);
+            var result = (System.Boolean)arg0;
             StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            invoker0.Invoke(null, L_0001);
+            invoker0.Invoke(null, arg0);
             invoker0.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_UI_Shadow_op_Equality()
         {
-            UnityEngine.Object _target = default(UnityEngine.Object);
-            UnityEngine.Object L_0002;
-            UnityEngine.Object L_0005;
-            L_0002 = _target;
-            L_0005 = L_0002;
-            var o0 = (L_0002 == L_0005);
+            UnityEngine.Object arg0 = default(UnityEngine.Object);
+            UnityEngine.Object arg1 = default(UnityEngine.Object);
+            var result = (arg0 == arg1);
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            invoker0.Invoke(null, L_0002, L_0005);
+            invoker0.Invoke(null, arg0, arg1);
             invoker0.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_UI_Shadow_op_Inequality()
         {
-            UnityEngine.Object _target = default(UnityEngine.Object);
-            UnityEngine.Object L_0002;
-            UnityEngine.Object L_0005;
-            L_0002 = _target;
-            L_0005 = L_0002;
-            var o0 = (L_0002 != L_0005);
+            UnityEngine.Object arg0 = default(UnityEngine.Object);
+            UnityEngine.Object arg1 = default(UnityEngine.Object);
+            var result = (arg0 != arg1);
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            invoker0.Invoke(null, L_0002, L_0005);
+            invoker0.Invoke(null, arg0, arg1);
             invoker0.Invoke(null);
         }
 
@@ -677,42 +561,34 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_UIElements_PanelEventHandler_op_Implicit()
         {
-            UnityEngine.Object _target = default(UnityEngine.Object);
-            UnityEngine.Object L_0001;
-            L_0001 = _target;
+            UnityEngine.Object arg0 = default(UnityEngine.Object);
             // For a null operand the truth test is false here too. The namespace of the component
             // has no effect on which operator binds.
-            var o0 = (System.Boolean)(L_0001);
+            var result = (System.Boolean)arg0;
             StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            invoker0.Invoke(null, L_0001);
+            invoker0.Invoke(null, arg0);
             invoker0.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_UIElements_PanelEventHandler_op_Equality()
         {
-            UnityEngine.Object _target = default(UnityEngine.Object);
-            UnityEngine.Object L_0002;
-            UnityEngine.Object L_0005;
-            L_0002 = _target;
-            L_0005 = L_0002;
-            var o0 = (L_0002 == L_0005);
+            UnityEngine.Object arg0 = default(UnityEngine.Object);
+            UnityEngine.Object arg1 = default(UnityEngine.Object);
+            var result = (arg0 == arg1);
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            invoker0.Invoke(null, L_0002, L_0005);
+            invoker0.Invoke(null, arg0, arg1);
             invoker0.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_UIElements_PanelEventHandler_op_Inequality()
         {
-            UnityEngine.Object _target = default(UnityEngine.Object);
-            UnityEngine.Object L_0002;
-            UnityEngine.Object L_0005;
-            L_0002 = _target;
-            L_0005 = L_0002;
-            var o0 = (L_0002 != L_0005);
+            UnityEngine.Object arg0 = default(UnityEngine.Object);
+            UnityEngine.Object arg1 = default(UnityEngine.Object);
+            var result = (arg0 != arg1);
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            invoker0.Invoke(null, L_0002, L_0005);
+            invoker0.Invoke(null, arg0, arg1);
             invoker0.Invoke(null);
         }
 
@@ -722,40 +598,32 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_UIElements_PanelRaycaster_op_Implicit()
         {
-            UnityEngine.Object _target = default(UnityEngine.Object);
-            UnityEngine.Object L_0001;
-            L_0001 = _target;
-            var o0 = (System.Boolean)(L_0001);
+            UnityEngine.Object arg0 = default(UnityEngine.Object);
+            var result = (System.Boolean)arg0;
             StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            invoker0.Invoke(null, L_0001);
+            invoker0.Invoke(null, arg0);
             invoker0.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_UIElements_PanelRaycaster_op_Equality()
         {
-            UnityEngine.Object _target = default(UnityEngine.Object);
-            UnityEngine.Object L_0002;
-            UnityEngine.Object L_0005;
-            L_0002 = _target;
-            L_0005 = L_0002;
-            var o0 = (L_0002 == L_0005);
+            UnityEngine.Object arg0 = default(UnityEngine.Object);
+            UnityEngine.Object arg1 = default(UnityEngine.Object);
+            var result = (arg0 == arg1);
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            invoker0.Invoke(null, L_0002, L_0005);
+            invoker0.Invoke(null, arg0, arg1);
             invoker0.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_UIElements_PanelRaycaster_op_Inequality()
         {
-            UnityEngine.Object _target = default(UnityEngine.Object);
-            UnityEngine.Object L_0002;
-            UnityEngine.Object L_0005;
-            L_0002 = _target;
-            L_0005 = L_0002;
-            var o0 = (L_0002 != L_0005);
+            UnityEngine.Object arg0 = default(UnityEngine.Object);
+            UnityEngine.Object arg1 = default(UnityEngine.Object);
+            var result = (arg0 != arg1);
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            invoker0.Invoke(null, L_0002, L_0005);
+            invoker0.Invoke(null, arg0, arg1);
             invoker0.Invoke(null);
         }
 
@@ -766,41 +634,33 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_EventSystems_EventSystem_op_Implicit()
         {
-            UnityEngine.Object _target = default(UnityEngine.Object);
-            UnityEngine.Object L_0001;
-            L_0001 = _target;
-            var o0 = (System.Boolean)(L_0001);
+            UnityEngine.Object arg0 = default(UnityEngine.Object);
+            var result = (System.Boolean)arg0;
             StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            invoker0.Invoke(null, L_0001);
+            invoker0.Invoke(null, arg0);
             invoker0.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_EventSystems_EventSystem_op_Equality()
         {
-            UnityEngine.Object _target = default(UnityEngine.Object);
-            UnityEngine.Object L_0002;
-            UnityEngine.Object L_0005;
-            L_0002 = _target;
-            L_0005 = L_0002;
+            UnityEngine.Object arg0 = default(UnityEngine.Object);
+            UnityEngine.Object arg1 = default(UnityEngine.Object);
             // Same-null operands make this == true, as in every equality stub.
-            var o0 = (L_0002 == L_0005);
+            var result = (arg0 == arg1);
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            invoker0.Invoke(null, L_0002, L_0005);
+            invoker0.Invoke(null, arg0, arg1);
             invoker0.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_EventSystems_EventSystem_op_Inequality()
         {
-            UnityEngine.Object _target = default(UnityEngine.Object);
-            UnityEngine.Object L_0002;
-            UnityEngine.Object L_0005;
-            L_0002 = _target;
-            L_0005 = L_0002;
-            var o0 = (L_0002 != L_0005);
+            UnityEngine.Object arg0 = default(UnityEngine.Object);
+            UnityEngine.Object arg1 = default(UnityEngine.Object);
+            var result = (arg0 != arg1);
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            invoker0.Invoke(null, L_0002, L_0005);
+            invoker0.Invoke(null, arg0, arg1);
             invoker0.Invoke(null);
         }
 
@@ -810,40 +670,32 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_EventSystems_EventTrigger_op_Implicit()
         {
-            UnityEngine.Object _target = default(UnityEngine.Object);
-            UnityEngine.Object L_0001;
-            L_0001 = _target;
-            var o0 = (System.Boolean)(L_0001);
+            UnityEngine.Object arg0 = default(UnityEngine.Object);
+            var result = (System.Boolean)arg0;
             StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            invoker0.Invoke(null, L_0001);
+            invoker0.Invoke(null, arg0);
             invoker0.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_EventSystems_EventTrigger_op_Equality()
         {
-            UnityEngine.Object _target = default(UnityEngine.Object);
-            UnityEngine.Object L_0002;
-            UnityEngine.Object L_0005;
-            L_0002 = _target;
-            L_0005 = L_0002;
-            var o0 = (L_0002 == L_0005);
+            UnityEngine.Object arg0 = default(UnityEngine.Object);
+            UnityEngine.Object arg1 = default(UnityEngine.Object);
+            var result = (arg0 == arg1);
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            invoker0.Invoke(null, L_0002, L_0005);
+            invoker0.Invoke(null, arg0, arg1);
             invoker0.Invoke(null);
         }
 
         [Preserve]
         public static void UnityEngine_EventSystems_EventTrigger_op_Inequality()
         {
-            UnityEngine.Object _target = default(UnityEngine.Object);
-            UnityEngine.Object L_0002;
-            UnityEngine.Object L_0005;
-            L_0002 = _target;
-            L_0005 = L_0002;
-            var o0 = (L_0002 != L_0005);
+            UnityEngine.Object arg0 = default(UnityEngine.Object);
+            UnityEngine.Object arg1 = default(UnityEngine.Object);
+            var result = (arg0 != arg1);
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            invoker0.Invoke(null, L_0002, L_0005);
+            invoker0.Invoke(null, arg0, arg1);
             invoker0.Invoke(null);
         }
 
@@ -853,14 +705,12 @@ namespace Unity.VisualScripting.Generated.Aot
         [Preserve]
         public static void UnityEngine_EventSystems_BaseInput_op_Implicit()
         {
-            UnityEngine.Object _target = default(UnityEngine.Object);
-            UnityEngine.Object L_0001;
-            L_0001 = _target;
+            UnityEngine.Object arg0 = default(UnityEngine.Object);
             // The one-operand invoker for BaseInput reuses the <Object, Boolean> instantiation, so
             // its type arguments match every other truth-test stub.
-            var o0 = (System.Boolean)(L_0001);
+            var result = (System.Boolean)arg0;
             StaticFunctionInvoker<UnityEngine.Object, System.Boolean> invoker0 = new StaticFunctionInvoker<UnityEngine.Object, System.Boolean>(null);
-            invoker0.Invoke(null, L_0001);
+            invoker0.Invoke(null, arg0);
             invoker0.Invoke(null);
         }
 
@@ -869,14 +719,11 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             // As elsewhere, default(UnityEngine.Object) is null, and the == below evaluates to
             // true without touching any scene object.
-            UnityEngine.Object _target = default(UnityEngine.Object);
-            UnityEngine.Object L_0002;
-            UnityEngine.Object L_0005;
-            L_0002 = _target;
-            L_0005 = L_0002;
-            var o0 = (L_0002 == L_0005);
+            UnityEngine.Object arg0 = default(UnityEngine.Object);
+            UnityEngine.Object arg1 = default(UnityEngine.Object);
+            var result = (arg0 == arg1);
             StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean> invoker0 = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, System.Boolean>(null);
-            invoker0.Invoke(null, L_0002, L_0005);
+            invoker0.Invoke(null, arg0, arg1);
             invoker0.Invoke(null);
         }
     }
