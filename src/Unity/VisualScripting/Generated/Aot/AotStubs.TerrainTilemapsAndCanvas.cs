@@ -51,14 +51,14 @@ namespace Unity.VisualScripting.Generated.Aot
         // different type arguments would not reuse this one. The null passed to the constructor
         // only satisfies the signature; the instance exists so its constructor and Invoke methods
         // get compiled.
-        var arg2=new StaticFunctionInvoker<UnityEngine.Object , UnityEngine.Object , System.Boolean>(null);
+        var invoker=new StaticFunctionInvoker<UnityEngine.Object , UnityEngine.Object , System.Boolean>(null);
         // The argument-taking Invoke overload is referenced so it is compiled along with the
         // constructor. If execution ever reached this line, the null method info passed above
         // would leave the invoker with nothing to call.
-        arg2.Invoke(null,arg0 , arg1);
+        invoker.Invoke(null,arg0 , arg1);
         // The parameterless Invoke is a separate overload and must be referenced on its own to be
         // compiled.
-        arg2.Invoke(null);
+        invoker.Invoke(null);
 
         }
 
@@ -70,9 +70,9 @@ namespace Unity.VisualScripting.Generated.Aot
         // This mirrors the equality stub for !=. Inequality is a distinct operator method, so it
         // needs its own reference to survive stripping.
         var o=arg0 != arg1;
-        var arg2=new StaticFunctionInvoker<UnityEngine.Object , UnityEngine.Object , System.Boolean>(null);
-        arg2.Invoke(null,arg0 , arg1);
-        arg2.Invoke(null);
+        var invoker=new StaticFunctionInvoker<UnityEngine.Object , UnityEngine.Object , System.Boolean>(null);
+        invoker.Invoke(null,arg0 , arg1);
+        invoker.Invoke(null);
 
         }
 
@@ -91,9 +91,9 @@ namespace Unity.VisualScripting.Generated.Aot
         // This invoker has a single argument plus a bool return, matching the conversion
         // operator's signature. It is a different generic instantiation from the two-argument
         // invoker used for the equality stubs.
-        var arg1=new StaticFunctionInvoker<UnityEngine.Object , System.Boolean>(null);
-        arg1.Invoke(null,arg0 );
-        arg1.Invoke(null);
+        var invoker=new StaticFunctionInvoker<UnityEngine.Object , System.Boolean>(null);
+        invoker.Invoke(null,arg0 );
+        invoker.Invoke(null);
 
         }
 
@@ -103,9 +103,9 @@ namespace Unity.VisualScripting.Generated.Aot
                     UnityEngine.Object arg0=null;
         UnityEngine.Object arg1=null;
         var o=arg0 == arg1;
-        var arg2=new StaticFunctionInvoker<UnityEngine.Object , UnityEngine.Object , System.Boolean>(null);
-        arg2.Invoke(null,arg0 , arg1);
-        arg2.Invoke(null);
+        var invoker=new StaticFunctionInvoker<UnityEngine.Object , UnityEngine.Object , System.Boolean>(null);
+        invoker.Invoke(null,arg0 , arg1);
+        invoker.Invoke(null);
 
         }
 
@@ -115,9 +115,9 @@ namespace Unity.VisualScripting.Generated.Aot
                     UnityEngine.Object arg0=null;
         UnityEngine.Object arg1=null;
         var o=arg0 != arg1;
-        var arg2=new StaticFunctionInvoker<UnityEngine.Object , UnityEngine.Object , System.Boolean>(null);
-        arg2.Invoke(null,arg0 , arg1);
-        arg2.Invoke(null);
+        var invoker=new StaticFunctionInvoker<UnityEngine.Object , UnityEngine.Object , System.Boolean>(null);
+        invoker.Invoke(null,arg0 , arg1);
+        invoker.Invoke(null);
 
         }
 
@@ -131,9 +131,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
                     UnityEngine.Object arg0=null;
         var o=(bool)arg0 ;
-        var arg1=new StaticFunctionInvoker<UnityEngine.Object , System.Boolean>(null);
-        arg1.Invoke(null,arg0 );
-        arg1.Invoke(null);
+        var invoker=new StaticFunctionInvoker<UnityEngine.Object , System.Boolean>(null);
+        invoker.Invoke(null,arg0 );
+        invoker.Invoke(null);
 
         }
 
@@ -143,9 +143,9 @@ namespace Unity.VisualScripting.Generated.Aot
                     UnityEngine.Object arg0=null;
         UnityEngine.Object arg1=null;
         var o=arg0 == arg1;
-        var arg2=new StaticFunctionInvoker<UnityEngine.Object , UnityEngine.Object , System.Boolean>(null);
-        arg2.Invoke(null,arg0 , arg1);
-        arg2.Invoke(null);
+        var invoker=new StaticFunctionInvoker<UnityEngine.Object , UnityEngine.Object , System.Boolean>(null);
+        invoker.Invoke(null,arg0 , arg1);
+        invoker.Invoke(null);
 
         }
 
@@ -155,9 +155,9 @@ namespace Unity.VisualScripting.Generated.Aot
                     UnityEngine.Object arg0=null;
         UnityEngine.Object arg1=null;
         var o=arg0 != arg1;
-        var arg2=new StaticFunctionInvoker<UnityEngine.Object , UnityEngine.Object , System.Boolean>(null);
-        arg2.Invoke(null,arg0 , arg1);
-        arg2.Invoke(null);
+        var invoker=new StaticFunctionInvoker<UnityEngine.Object , UnityEngine.Object , System.Boolean>(null);
+        invoker.Invoke(null,arg0 , arg1);
+        invoker.Invoke(null);
 
         }
 
@@ -166,9 +166,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
                     UnityEngine.Object arg0=null;
         var o=(bool)arg0 ;
-        var arg1=new StaticFunctionInvoker<UnityEngine.Object , System.Boolean>(null);
-        arg1.Invoke(null,arg0 );
-        arg1.Invoke(null);
+        var invoker=new StaticFunctionInvoker<UnityEngine.Object , System.Boolean>(null);
+        invoker.Invoke(null,arg0 );
+        invoker.Invoke(null);
 
         }
 
@@ -178,9 +178,9 @@ namespace Unity.VisualScripting.Generated.Aot
                     UnityEngine.Object arg0=null;
         UnityEngine.Object arg1=null;
         var o=arg0 == arg1;
-        var arg2=new StaticFunctionInvoker<UnityEngine.Object , UnityEngine.Object , System.Boolean>(null);
-        arg2.Invoke(null,arg0 , arg1);
-        arg2.Invoke(null);
+        var invoker=new StaticFunctionInvoker<UnityEngine.Object , UnityEngine.Object , System.Boolean>(null);
+        invoker.Invoke(null,arg0 , arg1);
+        invoker.Invoke(null);
 
         }
 
@@ -190,9 +190,9 @@ namespace Unity.VisualScripting.Generated.Aot
                     UnityEngine.Object arg0=null;
         UnityEngine.Object arg1=null;
         var o=arg0 != arg1;
-        var arg2=new StaticFunctionInvoker<UnityEngine.Object , UnityEngine.Object , System.Boolean>(null);
-        arg2.Invoke(null,arg0 , arg1);
-        arg2.Invoke(null);
+        var invoker=new StaticFunctionInvoker<UnityEngine.Object , UnityEngine.Object , System.Boolean>(null);
+        invoker.Invoke(null,arg0 , arg1);
+        invoker.Invoke(null);
 
         }
 
@@ -201,9 +201,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
                     UnityEngine.Object arg0=null;
         var o=(bool)arg0 ;
-        var arg1=new StaticFunctionInvoker<UnityEngine.Object , System.Boolean>(null);
-        arg1.Invoke(null,arg0 );
-        arg1.Invoke(null);
+        var invoker=new StaticFunctionInvoker<UnityEngine.Object , System.Boolean>(null);
+        invoker.Invoke(null,arg0 );
+        invoker.Invoke(null);
 
         }
 
@@ -213,9 +213,9 @@ namespace Unity.VisualScripting.Generated.Aot
                     UnityEngine.Object arg0=null;
         UnityEngine.Object arg1=null;
         var o=arg0 == arg1;
-        var arg2=new StaticFunctionInvoker<UnityEngine.Object , UnityEngine.Object , System.Boolean>(null);
-        arg2.Invoke(null,arg0 , arg1);
-        arg2.Invoke(null);
+        var invoker=new StaticFunctionInvoker<UnityEngine.Object , UnityEngine.Object , System.Boolean>(null);
+        invoker.Invoke(null,arg0 , arg1);
+        invoker.Invoke(null);
 
         }
 
@@ -225,9 +225,9 @@ namespace Unity.VisualScripting.Generated.Aot
                     UnityEngine.Object arg0=null;
         UnityEngine.Object arg1=null;
         var o=arg0 != arg1;
-        var arg2=new StaticFunctionInvoker<UnityEngine.Object , UnityEngine.Object , System.Boolean>(null);
-        arg2.Invoke(null,arg0 , arg1);
-        arg2.Invoke(null);
+        var invoker=new StaticFunctionInvoker<UnityEngine.Object , UnityEngine.Object , System.Boolean>(null);
+        invoker.Invoke(null,arg0 , arg1);
+        invoker.Invoke(null);
 
         }
 
@@ -236,9 +236,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
                     UnityEngine.Object arg0=null;
         var o=(bool)arg0 ;
-        var arg1=new StaticFunctionInvoker<UnityEngine.Object , System.Boolean>(null);
-        arg1.Invoke(null,arg0 );
-        arg1.Invoke(null);
+        var invoker=new StaticFunctionInvoker<UnityEngine.Object , System.Boolean>(null);
+        invoker.Invoke(null,arg0 );
+        invoker.Invoke(null);
 
         }
 
@@ -248,9 +248,9 @@ namespace Unity.VisualScripting.Generated.Aot
                     UnityEngine.Object arg0=null;
         UnityEngine.Object arg1=null;
         var o=arg0 == arg1;
-        var arg2=new StaticFunctionInvoker<UnityEngine.Object , UnityEngine.Object , System.Boolean>(null);
-        arg2.Invoke(null,arg0 , arg1);
-        arg2.Invoke(null);
+        var invoker=new StaticFunctionInvoker<UnityEngine.Object , UnityEngine.Object , System.Boolean>(null);
+        invoker.Invoke(null,arg0 , arg1);
+        invoker.Invoke(null);
 
         }
 
@@ -260,9 +260,9 @@ namespace Unity.VisualScripting.Generated.Aot
                     UnityEngine.Object arg0=null;
         UnityEngine.Object arg1=null;
         var o=arg0 != arg1;
-        var arg2=new StaticFunctionInvoker<UnityEngine.Object , UnityEngine.Object , System.Boolean>(null);
-        arg2.Invoke(null,arg0 , arg1);
-        arg2.Invoke(null);
+        var invoker=new StaticFunctionInvoker<UnityEngine.Object , UnityEngine.Object , System.Boolean>(null);
+        invoker.Invoke(null,arg0 , arg1);
+        invoker.Invoke(null);
 
         }
 
@@ -271,9 +271,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
                     UnityEngine.Object arg0=null;
         var o=(bool)arg0 ;
-        var arg1=new StaticFunctionInvoker<UnityEngine.Object , System.Boolean>(null);
-        arg1.Invoke(null,arg0 );
-        arg1.Invoke(null);
+        var invoker=new StaticFunctionInvoker<UnityEngine.Object , System.Boolean>(null);
+        invoker.Invoke(null,arg0 );
+        invoker.Invoke(null);
 
         }
 
@@ -283,9 +283,9 @@ namespace Unity.VisualScripting.Generated.Aot
                     UnityEngine.Object arg0=null;
         UnityEngine.Object arg1=null;
         var o=arg0 == arg1;
-        var arg2=new StaticFunctionInvoker<UnityEngine.Object , UnityEngine.Object , System.Boolean>(null);
-        arg2.Invoke(null,arg0 , arg1);
-        arg2.Invoke(null);
+        var invoker=new StaticFunctionInvoker<UnityEngine.Object , UnityEngine.Object , System.Boolean>(null);
+        invoker.Invoke(null,arg0 , arg1);
+        invoker.Invoke(null);
 
         }
 
@@ -295,9 +295,9 @@ namespace Unity.VisualScripting.Generated.Aot
                     UnityEngine.Object arg0=null;
         UnityEngine.Object arg1=null;
         var o=arg0 != arg1;
-        var arg2=new StaticFunctionInvoker<UnityEngine.Object , UnityEngine.Object , System.Boolean>(null);
-        arg2.Invoke(null,arg0 , arg1);
-        arg2.Invoke(null);
+        var invoker=new StaticFunctionInvoker<UnityEngine.Object , UnityEngine.Object , System.Boolean>(null);
+        invoker.Invoke(null,arg0 , arg1);
+        invoker.Invoke(null);
 
         }
 
@@ -306,9 +306,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
                     UnityEngine.Object arg0=null;
         var o=(bool)arg0 ;
-        var arg1=new StaticFunctionInvoker<UnityEngine.Object , System.Boolean>(null);
-        arg1.Invoke(null,arg0 );
-        arg1.Invoke(null);
+        var invoker=new StaticFunctionInvoker<UnityEngine.Object , System.Boolean>(null);
+        invoker.Invoke(null,arg0 );
+        invoker.Invoke(null);
 
         }
 
@@ -318,9 +318,9 @@ namespace Unity.VisualScripting.Generated.Aot
                     UnityEngine.Object arg0=null;
         UnityEngine.Object arg1=null;
         var o=arg0 == arg1;
-        var arg2=new StaticFunctionInvoker<UnityEngine.Object , UnityEngine.Object , System.Boolean>(null);
-        arg2.Invoke(null,arg0 , arg1);
-        arg2.Invoke(null);
+        var invoker=new StaticFunctionInvoker<UnityEngine.Object , UnityEngine.Object , System.Boolean>(null);
+        invoker.Invoke(null,arg0 , arg1);
+        invoker.Invoke(null);
 
         }
 
@@ -330,9 +330,9 @@ namespace Unity.VisualScripting.Generated.Aot
                     UnityEngine.Object arg0=null;
         UnityEngine.Object arg1=null;
         var o=arg0 != arg1;
-        var arg2=new StaticFunctionInvoker<UnityEngine.Object , UnityEngine.Object , System.Boolean>(null);
-        arg2.Invoke(null,arg0 , arg1);
-        arg2.Invoke(null);
+        var invoker=new StaticFunctionInvoker<UnityEngine.Object , UnityEngine.Object , System.Boolean>(null);
+        invoker.Invoke(null,arg0 , arg1);
+        invoker.Invoke(null);
 
         }
 
@@ -341,9 +341,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
                     UnityEngine.Object arg0=null;
         var o=(bool)arg0 ;
-        var arg1=new StaticFunctionInvoker<UnityEngine.Object , System.Boolean>(null);
-        arg1.Invoke(null,arg0 );
-        arg1.Invoke(null);
+        var invoker=new StaticFunctionInvoker<UnityEngine.Object , System.Boolean>(null);
+        invoker.Invoke(null,arg0 );
+        invoker.Invoke(null);
 
         }
 
@@ -353,9 +353,9 @@ namespace Unity.VisualScripting.Generated.Aot
                     UnityEngine.Object arg0=null;
         UnityEngine.Object arg1=null;
         var o=arg0 == arg1;
-        var arg2=new StaticFunctionInvoker<UnityEngine.Object , UnityEngine.Object , System.Boolean>(null);
-        arg2.Invoke(null,arg0 , arg1);
-        arg2.Invoke(null);
+        var invoker=new StaticFunctionInvoker<UnityEngine.Object , UnityEngine.Object , System.Boolean>(null);
+        invoker.Invoke(null,arg0 , arg1);
+        invoker.Invoke(null);
 
         }
 
@@ -365,9 +365,9 @@ namespace Unity.VisualScripting.Generated.Aot
                     UnityEngine.Object arg0=null;
         UnityEngine.Object arg1=null;
         var o=arg0 != arg1;
-        var arg2=new StaticFunctionInvoker<UnityEngine.Object , UnityEngine.Object , System.Boolean>(null);
-        arg2.Invoke(null,arg0 , arg1);
-        arg2.Invoke(null);
+        var invoker=new StaticFunctionInvoker<UnityEngine.Object , UnityEngine.Object , System.Boolean>(null);
+        invoker.Invoke(null,arg0 , arg1);
+        invoker.Invoke(null);
 
         }
 
@@ -381,9 +381,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
                     UnityEngine.Object arg0=null;
         var o=(bool)arg0 ;
-        var arg1=new StaticFunctionInvoker<UnityEngine.Object , System.Boolean>(null);
-        arg1.Invoke(null,arg0 );
-        arg1.Invoke(null);
+        var invoker=new StaticFunctionInvoker<UnityEngine.Object , System.Boolean>(null);
+        invoker.Invoke(null,arg0 );
+        invoker.Invoke(null);
 
         }
 
@@ -393,9 +393,9 @@ namespace Unity.VisualScripting.Generated.Aot
                     UnityEngine.Object arg0=null;
         UnityEngine.Object arg1=null;
         var o=arg0 == arg1;
-        var arg2=new StaticFunctionInvoker<UnityEngine.Object , UnityEngine.Object , System.Boolean>(null);
-        arg2.Invoke(null,arg0 , arg1);
-        arg2.Invoke(null);
+        var invoker=new StaticFunctionInvoker<UnityEngine.Object , UnityEngine.Object , System.Boolean>(null);
+        invoker.Invoke(null,arg0 , arg1);
+        invoker.Invoke(null);
 
         }
 
@@ -405,9 +405,9 @@ namespace Unity.VisualScripting.Generated.Aot
                     UnityEngine.Object arg0=null;
         UnityEngine.Object arg1=null;
         var o=arg0 != arg1;
-        var arg2=new StaticFunctionInvoker<UnityEngine.Object , UnityEngine.Object , System.Boolean>(null);
-        arg2.Invoke(null,arg0 , arg1);
-        arg2.Invoke(null);
+        var invoker=new StaticFunctionInvoker<UnityEngine.Object , UnityEngine.Object , System.Boolean>(null);
+        invoker.Invoke(null,arg0 , arg1);
+        invoker.Invoke(null);
 
         }
 
@@ -416,9 +416,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
                     UnityEngine.Object arg0=null;
         var o=(bool)arg0 ;
-        var arg1=new StaticFunctionInvoker<UnityEngine.Object , System.Boolean>(null);
-        arg1.Invoke(null,arg0 );
-        arg1.Invoke(null);
+        var invoker=new StaticFunctionInvoker<UnityEngine.Object , System.Boolean>(null);
+        invoker.Invoke(null,arg0 );
+        invoker.Invoke(null);
 
         }
 
@@ -428,9 +428,9 @@ namespace Unity.VisualScripting.Generated.Aot
                     UnityEngine.Object arg0=null;
         UnityEngine.Object arg1=null;
         var o=arg0 == arg1;
-        var arg2=new StaticFunctionInvoker<UnityEngine.Object , UnityEngine.Object , System.Boolean>(null);
-        arg2.Invoke(null,arg0 , arg1);
-        arg2.Invoke(null);
+        var invoker=new StaticFunctionInvoker<UnityEngine.Object , UnityEngine.Object , System.Boolean>(null);
+        invoker.Invoke(null,arg0 , arg1);
+        invoker.Invoke(null);
 
         }
 
@@ -440,9 +440,9 @@ namespace Unity.VisualScripting.Generated.Aot
                     UnityEngine.Object arg0=null;
         UnityEngine.Object arg1=null;
         var o=arg0 != arg1;
-        var arg2=new StaticFunctionInvoker<UnityEngine.Object , UnityEngine.Object , System.Boolean>(null);
-        arg2.Invoke(null,arg0 , arg1);
-        arg2.Invoke(null);
+        var invoker=new StaticFunctionInvoker<UnityEngine.Object , UnityEngine.Object , System.Boolean>(null);
+        invoker.Invoke(null,arg0 , arg1);
+        invoker.Invoke(null);
 
         }
 
@@ -451,9 +451,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
                     UnityEngine.Object arg0=null;
         var o=(bool)arg0 ;
-        var arg1=new StaticFunctionInvoker<UnityEngine.Object , System.Boolean>(null);
-        arg1.Invoke(null,arg0 );
-        arg1.Invoke(null);
+        var invoker=new StaticFunctionInvoker<UnityEngine.Object , System.Boolean>(null);
+        invoker.Invoke(null,arg0 );
+        invoker.Invoke(null);
 
         }
 
@@ -463,9 +463,9 @@ namespace Unity.VisualScripting.Generated.Aot
                     UnityEngine.Object arg0=null;
         UnityEngine.Object arg1=null;
         var o=arg0 == arg1;
-        var arg2=new StaticFunctionInvoker<UnityEngine.Object , UnityEngine.Object , System.Boolean>(null);
-        arg2.Invoke(null,arg0 , arg1);
-        arg2.Invoke(null);
+        var invoker=new StaticFunctionInvoker<UnityEngine.Object , UnityEngine.Object , System.Boolean>(null);
+        invoker.Invoke(null,arg0 , arg1);
+        invoker.Invoke(null);
 
         }
 
@@ -475,9 +475,9 @@ namespace Unity.VisualScripting.Generated.Aot
                     UnityEngine.Object arg0=null;
         UnityEngine.Object arg1=null;
         var o=arg0 != arg1;
-        var arg2=new StaticFunctionInvoker<UnityEngine.Object , UnityEngine.Object , System.Boolean>(null);
-        arg2.Invoke(null,arg0 , arg1);
-        arg2.Invoke(null);
+        var invoker=new StaticFunctionInvoker<UnityEngine.Object , UnityEngine.Object , System.Boolean>(null);
+        invoker.Invoke(null,arg0 , arg1);
+        invoker.Invoke(null);
 
         }
 
@@ -486,9 +486,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
                     UnityEngine.Object arg0=null;
         var o=(bool)arg0 ;
-        var arg1=new StaticFunctionInvoker<UnityEngine.Object , System.Boolean>(null);
-        arg1.Invoke(null,arg0 );
-        arg1.Invoke(null);
+        var invoker=new StaticFunctionInvoker<UnityEngine.Object , System.Boolean>(null);
+        invoker.Invoke(null,arg0 );
+        invoker.Invoke(null);
 
         }
 
@@ -498,9 +498,9 @@ namespace Unity.VisualScripting.Generated.Aot
                     UnityEngine.Object arg0=null;
         UnityEngine.Object arg1=null;
         var o=arg0 == arg1;
-        var arg2=new StaticFunctionInvoker<UnityEngine.Object , UnityEngine.Object , System.Boolean>(null);
-        arg2.Invoke(null,arg0 , arg1);
-        arg2.Invoke(null);
+        var invoker=new StaticFunctionInvoker<UnityEngine.Object , UnityEngine.Object , System.Boolean>(null);
+        invoker.Invoke(null,arg0 , arg1);
+        invoker.Invoke(null);
 
         }
 
@@ -510,9 +510,9 @@ namespace Unity.VisualScripting.Generated.Aot
                     UnityEngine.Object arg0=null;
         UnityEngine.Object arg1=null;
         var o=arg0 != arg1;
-        var arg2=new StaticFunctionInvoker<UnityEngine.Object , UnityEngine.Object , System.Boolean>(null);
-        arg2.Invoke(null,arg0 , arg1);
-        arg2.Invoke(null);
+        var invoker=new StaticFunctionInvoker<UnityEngine.Object , UnityEngine.Object , System.Boolean>(null);
+        invoker.Invoke(null,arg0 , arg1);
+        invoker.Invoke(null);
 
         }
 
@@ -521,9 +521,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
                     UnityEngine.Object arg0=null;
         var o=(bool)arg0 ;
-        var arg1=new StaticFunctionInvoker<UnityEngine.Object , System.Boolean>(null);
-        arg1.Invoke(null,arg0 );
-        arg1.Invoke(null);
+        var invoker=new StaticFunctionInvoker<UnityEngine.Object , System.Boolean>(null);
+        invoker.Invoke(null,arg0 );
+        invoker.Invoke(null);
 
         }
 
@@ -533,9 +533,9 @@ namespace Unity.VisualScripting.Generated.Aot
                     UnityEngine.Object arg0=null;
         UnityEngine.Object arg1=null;
         var o=arg0 == arg1;
-        var arg2=new StaticFunctionInvoker<UnityEngine.Object , UnityEngine.Object , System.Boolean>(null);
-        arg2.Invoke(null,arg0 , arg1);
-        arg2.Invoke(null);
+        var invoker=new StaticFunctionInvoker<UnityEngine.Object , UnityEngine.Object , System.Boolean>(null);
+        invoker.Invoke(null,arg0 , arg1);
+        invoker.Invoke(null);
 
         }
 
@@ -545,9 +545,9 @@ namespace Unity.VisualScripting.Generated.Aot
                     UnityEngine.Object arg0=null;
         UnityEngine.Object arg1=null;
         var o=arg0 != arg1;
-        var arg2=new StaticFunctionInvoker<UnityEngine.Object , UnityEngine.Object , System.Boolean>(null);
-        arg2.Invoke(null,arg0 , arg1);
-        arg2.Invoke(null);
+        var invoker=new StaticFunctionInvoker<UnityEngine.Object , UnityEngine.Object , System.Boolean>(null);
+        invoker.Invoke(null,arg0 , arg1);
+        invoker.Invoke(null);
 
         }
 
@@ -556,9 +556,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
                     UnityEngine.Object arg0=null;
         var o=(bool)arg0 ;
-        var arg1=new StaticFunctionInvoker<UnityEngine.Object , System.Boolean>(null);
-        arg1.Invoke(null,arg0 );
-        arg1.Invoke(null);
+        var invoker=new StaticFunctionInvoker<UnityEngine.Object , System.Boolean>(null);
+        invoker.Invoke(null,arg0 );
+        invoker.Invoke(null);
 
         }
 
@@ -568,9 +568,9 @@ namespace Unity.VisualScripting.Generated.Aot
                     UnityEngine.Object arg0=null;
         UnityEngine.Object arg1=null;
         var o=arg0 == arg1;
-        var arg2=new StaticFunctionInvoker<UnityEngine.Object , UnityEngine.Object , System.Boolean>(null);
-        arg2.Invoke(null,arg0 , arg1);
-        arg2.Invoke(null);
+        var invoker=new StaticFunctionInvoker<UnityEngine.Object , UnityEngine.Object , System.Boolean>(null);
+        invoker.Invoke(null,arg0 , arg1);
+        invoker.Invoke(null);
 
         }
 
@@ -580,9 +580,9 @@ namespace Unity.VisualScripting.Generated.Aot
                     UnityEngine.Object arg0=null;
         UnityEngine.Object arg1=null;
         var o=arg0 != arg1;
-        var arg2=new StaticFunctionInvoker<UnityEngine.Object , UnityEngine.Object , System.Boolean>(null);
-        arg2.Invoke(null,arg0 , arg1);
-        arg2.Invoke(null);
+        var invoker=new StaticFunctionInvoker<UnityEngine.Object , UnityEngine.Object , System.Boolean>(null);
+        invoker.Invoke(null,arg0 , arg1);
+        invoker.Invoke(null);
 
         }
 
@@ -591,9 +591,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
                     UnityEngine.Object arg0=null;
         var o=(bool)arg0 ;
-        var arg1=new StaticFunctionInvoker<UnityEngine.Object , System.Boolean>(null);
-        arg1.Invoke(null,arg0 );
-        arg1.Invoke(null);
+        var invoker=new StaticFunctionInvoker<UnityEngine.Object , System.Boolean>(null);
+        invoker.Invoke(null,arg0 );
+        invoker.Invoke(null);
 
         }
 
@@ -603,9 +603,9 @@ namespace Unity.VisualScripting.Generated.Aot
                     UnityEngine.Object arg0=null;
         UnityEngine.Object arg1=null;
         var o=arg0 == arg1;
-        var arg2=new StaticFunctionInvoker<UnityEngine.Object , UnityEngine.Object , System.Boolean>(null);
-        arg2.Invoke(null,arg0 , arg1);
-        arg2.Invoke(null);
+        var invoker=new StaticFunctionInvoker<UnityEngine.Object , UnityEngine.Object , System.Boolean>(null);
+        invoker.Invoke(null,arg0 , arg1);
+        invoker.Invoke(null);
 
         }
 
@@ -615,9 +615,9 @@ namespace Unity.VisualScripting.Generated.Aot
                     UnityEngine.Object arg0=null;
         UnityEngine.Object arg1=null;
         var o=arg0 != arg1;
-        var arg2=new StaticFunctionInvoker<UnityEngine.Object , UnityEngine.Object , System.Boolean>(null);
-        arg2.Invoke(null,arg0 , arg1);
-        arg2.Invoke(null);
+        var invoker=new StaticFunctionInvoker<UnityEngine.Object , UnityEngine.Object , System.Boolean>(null);
+        invoker.Invoke(null,arg0 , arg1);
+        invoker.Invoke(null);
 
         }
 
@@ -626,9 +626,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
                     UnityEngine.Object arg0=null;
         var o=(bool)arg0 ;
-        var arg1=new StaticFunctionInvoker<UnityEngine.Object , System.Boolean>(null);
-        arg1.Invoke(null,arg0 );
-        arg1.Invoke(null);
+        var invoker=new StaticFunctionInvoker<UnityEngine.Object , System.Boolean>(null);
+        invoker.Invoke(null,arg0 );
+        invoker.Invoke(null);
 
         }
 
@@ -638,9 +638,9 @@ namespace Unity.VisualScripting.Generated.Aot
                     UnityEngine.Object arg0=null;
         UnityEngine.Object arg1=null;
         var o=arg0 == arg1;
-        var arg2=new StaticFunctionInvoker<UnityEngine.Object , UnityEngine.Object , System.Boolean>(null);
-        arg2.Invoke(null,arg0 , arg1);
-        arg2.Invoke(null);
+        var invoker=new StaticFunctionInvoker<UnityEngine.Object , UnityEngine.Object , System.Boolean>(null);
+        invoker.Invoke(null,arg0 , arg1);
+        invoker.Invoke(null);
 
         }
 
@@ -650,9 +650,9 @@ namespace Unity.VisualScripting.Generated.Aot
                     UnityEngine.Object arg0=null;
         UnityEngine.Object arg1=null;
         var o=arg0 != arg1;
-        var arg2=new StaticFunctionInvoker<UnityEngine.Object , UnityEngine.Object , System.Boolean>(null);
-        arg2.Invoke(null,arg0 , arg1);
-        arg2.Invoke(null);
+        var invoker=new StaticFunctionInvoker<UnityEngine.Object , UnityEngine.Object , System.Boolean>(null);
+        invoker.Invoke(null,arg0 , arg1);
+        invoker.Invoke(null);
 
         }
 
@@ -665,9 +665,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
                     UnityEngine.Object arg0=null;
         var o=(bool)arg0 ;
-        var arg1=new StaticFunctionInvoker<UnityEngine.Object , System.Boolean>(null);
-        arg1.Invoke(null,arg0 );
-        arg1.Invoke(null);
+        var invoker=new StaticFunctionInvoker<UnityEngine.Object , System.Boolean>(null);
+        invoker.Invoke(null,arg0 );
+        invoker.Invoke(null);
 
         }
 
@@ -677,9 +677,9 @@ namespace Unity.VisualScripting.Generated.Aot
                     UnityEngine.Object arg0=null;
         UnityEngine.Object arg1=null;
         var o=arg0 == arg1;
-        var arg2=new StaticFunctionInvoker<UnityEngine.Object , UnityEngine.Object , System.Boolean>(null);
-        arg2.Invoke(null,arg0 , arg1);
-        arg2.Invoke(null);
+        var invoker=new StaticFunctionInvoker<UnityEngine.Object , UnityEngine.Object , System.Boolean>(null);
+        invoker.Invoke(null,arg0 , arg1);
+        invoker.Invoke(null);
 
         }
 
@@ -689,9 +689,9 @@ namespace Unity.VisualScripting.Generated.Aot
                     UnityEngine.Object arg0=null;
         UnityEngine.Object arg1=null;
         var o=arg0 != arg1;
-        var arg2=new StaticFunctionInvoker<UnityEngine.Object , UnityEngine.Object , System.Boolean>(null);
-        arg2.Invoke(null,arg0 , arg1);
-        arg2.Invoke(null);
+        var invoker=new StaticFunctionInvoker<UnityEngine.Object , UnityEngine.Object , System.Boolean>(null);
+        invoker.Invoke(null,arg0 , arg1);
+        invoker.Invoke(null);
 
         }
 
@@ -700,9 +700,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
                     UnityEngine.Object arg0=null;
         var o=(bool)arg0 ;
-        var arg1=new StaticFunctionInvoker<UnityEngine.Object , System.Boolean>(null);
-        arg1.Invoke(null,arg0 );
-        arg1.Invoke(null);
+        var invoker=new StaticFunctionInvoker<UnityEngine.Object , System.Boolean>(null);
+        invoker.Invoke(null,arg0 );
+        invoker.Invoke(null);
 
         }
 
@@ -712,9 +712,9 @@ namespace Unity.VisualScripting.Generated.Aot
                     UnityEngine.Object arg0=null;
         UnityEngine.Object arg1=null;
         var o=arg0 == arg1;
-        var arg2=new StaticFunctionInvoker<UnityEngine.Object , UnityEngine.Object , System.Boolean>(null);
-        arg2.Invoke(null,arg0 , arg1);
-        arg2.Invoke(null);
+        var invoker=new StaticFunctionInvoker<UnityEngine.Object , UnityEngine.Object , System.Boolean>(null);
+        invoker.Invoke(null,arg0 , arg1);
+        invoker.Invoke(null);
 
         }
 
@@ -724,9 +724,9 @@ namespace Unity.VisualScripting.Generated.Aot
                     UnityEngine.Object arg0=null;
         UnityEngine.Object arg1=null;
         var o=arg0 != arg1;
-        var arg2=new StaticFunctionInvoker<UnityEngine.Object , UnityEngine.Object , System.Boolean>(null);
-        arg2.Invoke(null,arg0 , arg1);
-        arg2.Invoke(null);
+        var invoker=new StaticFunctionInvoker<UnityEngine.Object , UnityEngine.Object , System.Boolean>(null);
+        invoker.Invoke(null,arg0 , arg1);
+        invoker.Invoke(null);
 
         }
 
@@ -738,9 +738,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
                     UnityEngine.Object arg0=null;
         var o=(bool)arg0 ;
-        var arg1=new StaticFunctionInvoker<UnityEngine.Object , System.Boolean>(null);
-        arg1.Invoke(null,arg0 );
-        arg1.Invoke(null);
+        var invoker=new StaticFunctionInvoker<UnityEngine.Object , System.Boolean>(null);
+        invoker.Invoke(null,arg0 );
+        invoker.Invoke(null);
 
         }
 
@@ -750,9 +750,9 @@ namespace Unity.VisualScripting.Generated.Aot
                     UnityEngine.Object arg0=null;
         UnityEngine.Object arg1=null;
         var o=arg0 == arg1;
-        var arg2=new StaticFunctionInvoker<UnityEngine.Object , UnityEngine.Object , System.Boolean>(null);
-        arg2.Invoke(null,arg0 , arg1);
-        arg2.Invoke(null);
+        var invoker=new StaticFunctionInvoker<UnityEngine.Object , UnityEngine.Object , System.Boolean>(null);
+        invoker.Invoke(null,arg0 , arg1);
+        invoker.Invoke(null);
 
         }
     }       
