@@ -24,9 +24,9 @@ namespace Unity.VisualScripting.Generated.Aot
             // Creating the invoker with a null MethodInfo is enough to make the compiler emit this
             // closed generic type for two Object arguments and a bool result. Platforms without
             // runtime code generation cannot create that instantiation later on demand.
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> opTmpSelCaretInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo) null);
-            ((InvokerBase)opTmpSelCaretInvoker).Invoke(null, opTmpSelCaretLhs, opTmpSelCaretRhs);
-            ((InvokerBase)opTmpSelCaretInvoker).Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> opTmpSelCaretInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            opTmpSelCaretInvoker.Invoke(null, opTmpSelCaretLhs, opTmpSelCaretRhs);
+            opTmpSelCaretInvoker.Invoke(null);
         }
 
         /// <summary>
@@ -44,9 +44,9 @@ namespace Unity.VisualScripting.Generated.Aot
             // The two-parameter invoker differs from the three-parameter one in the comparison
             // stubs, so both closed generic types must be referenced separately for each to exist
             // ahead of time.
-            StaticFunctionInvoker<UnityEngine.Object, bool> tmpSettingsInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((System.Reflection.MethodInfo) null);
-            ((InvokerBase)tmpSettingsInvoker).Invoke(null, tmpSettingsObj);
-            ((InvokerBase)tmpSettingsInvoker).Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> tmpSettingsInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            tmpSettingsInvoker.Invoke(null, tmpSettingsObj);
+            tmpSettingsInvoker.Invoke(null);
         }
 
         /// <summary>
@@ -59,9 +59,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object tmpSetsEqRhs = null;
             // The discard keeps a direct use of the == operator in the build.
             _ = tmpSetsEqLhs == tmpSetsEqRhs;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> tmpSetsEqInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo) null);
-            ((InvokerBase)tmpSetsEqInvoker).Invoke(null, tmpSetsEqLhs, tmpSetsEqRhs);
-            ((InvokerBase)tmpSetsEqInvoker).Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> tmpSetsEqInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            tmpSetsEqInvoker.Invoke(null, tmpSetsEqLhs, tmpSetsEqRhs);
+            tmpSetsEqInvoker.Invoke(null);
         }
 
         [Preserve]
@@ -70,9 +70,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object tmpSetsNeqLhs = null;
             UnityEngine.Object tmpSetsNeqRhs = null;
             _ = tmpSetsNeqLhs != tmpSetsNeqRhs;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> tmpSetsNeqInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo) null);
-            ((InvokerBase)tmpSetsNeqInvoker).Invoke(null, tmpSetsNeqLhs, tmpSetsNeqRhs);
-            ((InvokerBase)tmpSetsNeqInvoker).Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> tmpSetsNeqInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            tmpSetsNeqInvoker.Invoke(null, tmpSetsNeqLhs, tmpSetsNeqRhs);
+            tmpSetsNeqInvoker.Invoke(null);
         }
 
         /// <summary>
@@ -84,9 +84,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object tmpSprAnimObj = null;
             _ = (bool)tmpSprAnimObj;
-            StaticFunctionInvoker<UnityEngine.Object, bool> tmpSprAnimInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((System.Reflection.MethodInfo) null);
-            ((InvokerBase)tmpSprAnimInvoker).Invoke(null, tmpSprAnimObj);
-            ((InvokerBase)tmpSprAnimInvoker).Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> tmpSprAnimInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            tmpSprAnimInvoker.Invoke(null, tmpSprAnimObj);
+            tmpSprAnimInvoker.Invoke(null);
         }
 
         [Preserve]
@@ -95,9 +95,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object tmpSprAnimEqLhs = null;
             UnityEngine.Object tmpSprAnimEqRhs = null;
             _ = tmpSprAnimEqLhs == tmpSprAnimEqRhs;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> tmpSprAnimEqInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo) null);
-            ((InvokerBase)tmpSprAnimEqInvoker).Invoke(null, tmpSprAnimEqLhs, tmpSprAnimEqRhs);
-            ((InvokerBase)tmpSprAnimEqInvoker).Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> tmpSprAnimEqInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            tmpSprAnimEqInvoker.Invoke(null, tmpSprAnimEqLhs, tmpSprAnimEqRhs);
+            tmpSprAnimEqInvoker.Invoke(null);
         }
 
         [Preserve]
@@ -106,9 +106,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object tmpSprAnimNeqLhs = null;
             UnityEngine.Object tmpSprAnimNeqRhs = null;
             _ = tmpSprAnimNeqLhs != tmpSprAnimNeqRhs;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> tmpSprAnimNeqInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo) null);
-            ((InvokerBase)tmpSprAnimNeqInvoker).Invoke(null, tmpSprAnimNeqLhs, tmpSprAnimNeqRhs);
-            ((InvokerBase)tmpSprAnimNeqInvoker).Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> tmpSprAnimNeqInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            tmpSprAnimNeqInvoker.Invoke(null, tmpSprAnimNeqLhs, tmpSprAnimNeqRhs);
+            tmpSprAnimNeqInvoker.Invoke(null);
         }
 
         [Preserve]
@@ -116,9 +116,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object tmpSprAssetObj = null;
             _ = (bool)tmpSprAssetObj;
-            StaticFunctionInvoker<UnityEngine.Object, bool> tmpSprAssetInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((System.Reflection.MethodInfo) null);
-            ((InvokerBase)tmpSprAssetInvoker).Invoke(null, tmpSprAssetObj);
-            ((InvokerBase)tmpSprAssetInvoker).Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> tmpSprAssetInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            tmpSprAssetInvoker.Invoke(null, tmpSprAssetObj);
+            tmpSprAssetInvoker.Invoke(null);
         }
 
         [Preserve]
@@ -127,9 +127,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object tmpSprAssetEqLhs = null;
             UnityEngine.Object tmpSprAssetEqRhs = null;
             _ = tmpSprAssetEqLhs == tmpSprAssetEqRhs;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> tmpSprAssetEqInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo) null);
-            ((InvokerBase)tmpSprAssetEqInvoker).Invoke(null, tmpSprAssetEqLhs, tmpSprAssetEqRhs);
-            ((InvokerBase)tmpSprAssetEqInvoker).Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> tmpSprAssetEqInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            tmpSprAssetEqInvoker.Invoke(null, tmpSprAssetEqLhs, tmpSprAssetEqRhs);
+            tmpSprAssetEqInvoker.Invoke(null);
         }
 
         [Preserve]
@@ -138,9 +138,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object tmpSprAssetNeqLhs = null;
             UnityEngine.Object tmpSprAssetNeqRhs = null;
             _ = tmpSprAssetNeqLhs != tmpSprAssetNeqRhs;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> tmpSprAssetNeqInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo) null);
-            ((InvokerBase)tmpSprAssetNeqInvoker).Invoke(null, tmpSprAssetNeqLhs, tmpSprAssetNeqRhs);
-            ((InvokerBase)tmpSprAssetNeqInvoker).Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> tmpSprAssetNeqInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            tmpSprAssetNeqInvoker.Invoke(null, tmpSprAssetNeqLhs, tmpSprAssetNeqRhs);
+            tmpSprAssetNeqInvoker.Invoke(null);
         }
 
         [Preserve]
@@ -148,9 +148,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object tmpStyleSheetObj = null;
             _ = (bool)tmpStyleSheetObj;
-            StaticFunctionInvoker<UnityEngine.Object, bool> tmpStyleSheetInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((System.Reflection.MethodInfo) null);
-            ((InvokerBase)tmpStyleSheetInvoker).Invoke(null, tmpStyleSheetObj);
-            ((InvokerBase)tmpStyleSheetInvoker).Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> tmpStyleSheetInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            tmpStyleSheetInvoker.Invoke(null, tmpStyleSheetObj);
+            tmpStyleSheetInvoker.Invoke(null);
         }
 
         [Preserve]
@@ -159,9 +159,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object tmpStyleSheetEqLhs = null;
             UnityEngine.Object tmpStyleSheetEqRhs = null;
             _ = tmpStyleSheetEqLhs == tmpStyleSheetEqRhs;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> tmpStyleSheetEqInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo) null);
-            ((InvokerBase)tmpStyleSheetEqInvoker).Invoke(null, tmpStyleSheetEqLhs, tmpStyleSheetEqRhs);
-            ((InvokerBase)tmpStyleSheetEqInvoker).Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> tmpStyleSheetEqInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            tmpStyleSheetEqInvoker.Invoke(null, tmpStyleSheetEqLhs, tmpStyleSheetEqRhs);
+            tmpStyleSheetEqInvoker.Invoke(null);
         }
 
         [Preserve]
@@ -170,9 +170,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object tmpStyleSheetNeqLhs = null;
             UnityEngine.Object tmpStyleSheetNeqRhs = null;
             _ = tmpStyleSheetNeqLhs != tmpStyleSheetNeqRhs;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> tmpStyleSheetNeqInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo) null);
-            ((InvokerBase)tmpStyleSheetNeqInvoker).Invoke(null, tmpStyleSheetNeqLhs, tmpStyleSheetNeqRhs);
-            ((InvokerBase)tmpStyleSheetNeqInvoker).Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> tmpStyleSheetNeqInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            tmpStyleSheetNeqInvoker.Invoke(null, tmpStyleSheetNeqLhs, tmpStyleSheetNeqRhs);
+            tmpStyleSheetNeqInvoker.Invoke(null);
         }
 
         [Preserve]
@@ -180,9 +180,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object tmpSubMeshObj = null;
             _ = (bool)tmpSubMeshObj;
-            StaticFunctionInvoker<UnityEngine.Object, bool> tmpSubMeshInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((System.Reflection.MethodInfo) null);
-            ((InvokerBase)tmpSubMeshInvoker).Invoke(null, tmpSubMeshObj);
-            ((InvokerBase)tmpSubMeshInvoker).Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> tmpSubMeshInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            tmpSubMeshInvoker.Invoke(null, tmpSubMeshObj);
+            tmpSubMeshInvoker.Invoke(null);
         }
 
         [Preserve]
@@ -191,9 +191,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object tmpSubMeshEqLhs = null;
             UnityEngine.Object tmpSubMeshEqRhs = null;
             _ = tmpSubMeshEqLhs == tmpSubMeshEqRhs;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> tmpSubMeshEqInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo) null);
-            ((InvokerBase)tmpSubMeshEqInvoker).Invoke(null, tmpSubMeshEqLhs, tmpSubMeshEqRhs);
-            ((InvokerBase)tmpSubMeshEqInvoker).Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> tmpSubMeshEqInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            tmpSubMeshEqInvoker.Invoke(null, tmpSubMeshEqLhs, tmpSubMeshEqRhs);
+            tmpSubMeshEqInvoker.Invoke(null);
         }
 
         [Preserve]
@@ -202,9 +202,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object tmpSubMeshNeqLhs = null;
             UnityEngine.Object tmpSubMeshNeqRhs = null;
             _ = tmpSubMeshNeqLhs != tmpSubMeshNeqRhs;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> tmpSubMeshNeqInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo) null);
-            ((InvokerBase)tmpSubMeshNeqInvoker).Invoke(null, tmpSubMeshNeqLhs, tmpSubMeshNeqRhs);
-            ((InvokerBase)tmpSubMeshNeqInvoker).Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> tmpSubMeshNeqInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            tmpSubMeshNeqInvoker.Invoke(null, tmpSubMeshNeqLhs, tmpSubMeshNeqRhs);
+            tmpSubMeshNeqInvoker.Invoke(null);
         }
 
         [Preserve]
@@ -212,9 +212,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object tmpSubMeshUIObj = null;
             _ = (bool)tmpSubMeshUIObj;
-            StaticFunctionInvoker<UnityEngine.Object, bool> tmpSubMeshUIInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((System.Reflection.MethodInfo) null);
-            ((InvokerBase)tmpSubMeshUIInvoker).Invoke(null, tmpSubMeshUIObj);
-            ((InvokerBase)tmpSubMeshUIInvoker).Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> tmpSubMeshUIInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            tmpSubMeshUIInvoker.Invoke(null, tmpSubMeshUIObj);
+            tmpSubMeshUIInvoker.Invoke(null);
         }
 
         [Preserve]
@@ -223,9 +223,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object tmpSubMeshUIEqLhs = null;
             UnityEngine.Object tmpSubMeshUIEqRhs = null;
             _ = tmpSubMeshUIEqLhs == tmpSubMeshUIEqRhs;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> tmpSubMeshUIEqInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo) null);
-            ((InvokerBase)tmpSubMeshUIEqInvoker).Invoke(null, tmpSubMeshUIEqLhs, tmpSubMeshUIEqRhs);
-            ((InvokerBase)tmpSubMeshUIEqInvoker).Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> tmpSubMeshUIEqInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            tmpSubMeshUIEqInvoker.Invoke(null, tmpSubMeshUIEqLhs, tmpSubMeshUIEqRhs);
+            tmpSubMeshUIEqInvoker.Invoke(null);
         }
 
         [Preserve]
@@ -234,9 +234,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object tmpSubMeshUINeqLhs = null;
             UnityEngine.Object tmpSubMeshUINeqRhs = null;
             _ = tmpSubMeshUINeqLhs != tmpSubMeshUINeqRhs;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> tmpSubMeshUINeqInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo) null);
-            ((InvokerBase)tmpSubMeshUINeqInvoker).Invoke(null, tmpSubMeshUINeqLhs, tmpSubMeshUINeqRhs);
-            ((InvokerBase)tmpSubMeshUINeqInvoker).Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> tmpSubMeshUINeqInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            tmpSubMeshUINeqInvoker.Invoke(null, tmpSubMeshUINeqLhs, tmpSubMeshUINeqRhs);
+            tmpSubMeshUINeqInvoker.Invoke(null);
         }
 
         /// <summary>
@@ -248,9 +248,9 @@ namespace Unity.VisualScripting.Generated.Aot
         {
             UnityEngine.Object tmpTextObj = null;
             _ = (bool)tmpTextObj;
-            StaticFunctionInvoker<UnityEngine.Object, bool> tmpTextInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>((System.Reflection.MethodInfo) null);
-            ((InvokerBase)tmpTextInvoker).Invoke(null, tmpTextObj);
-            ((InvokerBase)tmpTextInvoker).Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, bool> tmpTextInvoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
+            tmpTextInvoker.Invoke(null, tmpTextObj);
+            tmpTextInvoker.Invoke(null);
         }
 
         [Preserve]
@@ -259,9 +259,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object tmpTextEqLhs = null;
             UnityEngine.Object tmpTextEqRhs = null;
             _ = tmpTextEqLhs == tmpTextEqRhs;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> tmpTextEqInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo) null);
-            ((InvokerBase)tmpTextEqInvoker).Invoke(null, tmpTextEqLhs, tmpTextEqRhs);
-            ((InvokerBase)tmpTextEqInvoker).Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> tmpTextEqInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            tmpTextEqInvoker.Invoke(null, tmpTextEqLhs, tmpTextEqRhs);
+            tmpTextEqInvoker.Invoke(null);
         }
 
         [Preserve]
@@ -270,9 +270,9 @@ namespace Unity.VisualScripting.Generated.Aot
             UnityEngine.Object tmpTextNeqLhs = null;
             UnityEngine.Object tmpTextNeqRhs = null;
             _ = tmpTextNeqLhs != tmpTextNeqRhs;
-            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> tmpTextNeqInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>((System.Reflection.MethodInfo) null);
-            ((InvokerBase)tmpTextNeqInvoker).Invoke(null, tmpTextNeqLhs, tmpTextNeqRhs);
-            ((InvokerBase)tmpTextNeqInvoker).Invoke(null);
+            StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool> tmpTextNeqInvoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
+            tmpTextNeqInvoker.Invoke(null, tmpTextNeqLhs, tmpTextNeqRhs);
+            tmpTextNeqInvoker.Invoke(null);
         }
     }
 }
