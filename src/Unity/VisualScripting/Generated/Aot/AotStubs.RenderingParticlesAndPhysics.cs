@@ -26,7 +26,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
 			// Writing the operator out references op_Equality directly, so the ahead-of-time
 			// compiler emits it and the linker keeps it.
-			bool arg2 = arg0 == arg1;
+			bool result = arg0 == arg1;
 
 			// Naming this exact closed generic type, with bool as a value-type result, makes the
 			// ahead-of-time compiler generate code for it. A generic type that is only built at
@@ -50,7 +50,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
 			// The explicit use of != is what references op_Inequality. The invoker lines alone do
 			// not name the operator.
-			bool arg2 = arg0 != arg1;
+			bool result = arg0 != arg1;
 
 			var arg0Invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			arg0Invoker.Invoke(null, arg0, arg1);
@@ -69,7 +69,7 @@ namespace Unity.VisualScripting.Generated.Aot
 
 			// Assigning to bool forces the implicit conversion. With arg0 null the result is
 			// false.
-			bool arg2 = arg0;
+			bool result = arg0;
 
 			// The conversion takes one operand, so this invoker has two type arguments instead of
 			// three. They must match the operator's signature exactly, or the generated
@@ -89,7 +89,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg0 = default;
 			UnityEngine.Object arg1 = default;
 
-			bool arg2 = arg0 == arg1;
+			bool result = arg0 == arg1;
 
 			var arg0Invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			arg0Invoker.Invoke(null, arg0, arg1);
@@ -102,7 +102,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg0 = default;
 			UnityEngine.Object arg1 = default;
 
-			bool arg2 = arg0 != arg1;
+			bool result = arg0 != arg1;
 
 			var arg0Invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			arg0Invoker.Invoke(null, arg0, arg1);
@@ -118,7 +118,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default;
 
-			bool arg2 = arg0;
+			bool result = arg0;
 
 			var arg0Invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			arg0Invoker.Invoke(null, arg0);
@@ -131,7 +131,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg0 = default;
 			UnityEngine.Object arg1 = default;
 
-			bool arg2 = arg0 == arg1;
+			bool result = arg0 == arg1;
 
 			var arg0Invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			arg0Invoker.Invoke(null, arg0, arg1);
@@ -144,7 +144,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg0 = default;
 			UnityEngine.Object arg1 = default;
 
-			bool arg2 = arg0 != arg1;
+			bool result = arg0 != arg1;
 
 			var arg0Invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			arg0Invoker.Invoke(null, arg0, arg1);
@@ -156,7 +156,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default;
 
-			bool arg2 = arg0;
+			bool result = arg0;
 
 			var arg0Invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			arg0Invoker.Invoke(null, arg0);
@@ -169,7 +169,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg0 = default;
 			UnityEngine.Object arg1 = default;
 
-			bool arg2 = arg0 == arg1;
+			bool result = arg0 == arg1;
 
 			var arg0Invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			arg0Invoker.Invoke(null, arg0, arg1);
@@ -182,7 +182,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg0 = default;
 			UnityEngine.Object arg1 = default;
 
-			bool arg2 = arg0 != arg1;
+			bool result = arg0 != arg1;
 
 			var arg0Invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			arg0Invoker.Invoke(null, arg0, arg1);
@@ -194,7 +194,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default;
 
-			bool arg2 = arg0;
+			bool result = arg0;
 
 			var arg0Invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			arg0Invoker.Invoke(null, arg0);
@@ -207,7 +207,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg0 = default;
 			UnityEngine.Object arg1 = default;
 
-			bool arg2 = arg0 == arg1;
+			bool result = arg0 == arg1;
 
 			var arg0Invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			arg0Invoker.Invoke(null, arg0, arg1);
@@ -220,7 +220,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg0 = default;
 			UnityEngine.Object arg1 = default;
 
-			bool arg2 = arg0 != arg1;
+			bool result = arg0 != arg1;
 
 			var arg0Invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			arg0Invoker.Invoke(null, arg0, arg1);
@@ -236,7 +236,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default;
 
-			bool arg2 = arg0;
+			bool result = arg0;
 
 			var arg0Invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			arg0Invoker.Invoke(null, arg0);
@@ -249,7 +249,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg0 = default;
 			UnityEngine.Object arg1 = default;
 
-			bool arg2 = arg0 == arg1;
+			bool result = arg0 == arg1;
 
 			var arg0Invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			arg0Invoker.Invoke(null, arg0, arg1);
@@ -262,7 +262,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg0 = default;
 			UnityEngine.Object arg1 = default;
 
-			bool arg2 = arg0 != arg1;
+			bool result = arg0 != arg1;
 
 			var arg0Invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			arg0Invoker.Invoke(null, arg0, arg1);
@@ -274,7 +274,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default;
 
-			bool arg2 = arg0;
+			bool result = arg0;
 
 			var arg0Invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			arg0Invoker.Invoke(null, arg0);
@@ -287,7 +287,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg0 = default;
 			UnityEngine.Object arg1 = default;
 
-			bool arg2 = arg0 == arg1;
+			bool result = arg0 == arg1;
 
 			var arg0Invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			arg0Invoker.Invoke(null, arg0, arg1);
@@ -300,7 +300,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg0 = default;
 			UnityEngine.Object arg1 = default;
 
-			bool arg2 = arg0 != arg1;
+			bool result = arg0 != arg1;
 
 			var arg0Invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			arg0Invoker.Invoke(null, arg0, arg1);
@@ -312,7 +312,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default;
 
-			bool arg2 = arg0;
+			bool result = arg0;
 
 			var arg0Invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			arg0Invoker.Invoke(null, arg0);
@@ -325,7 +325,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg0 = default;
 			UnityEngine.Object arg1 = default;
 
-			bool arg2 = arg0 == arg1;
+			bool result = arg0 == arg1;
 
 			var arg0Invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			arg0Invoker.Invoke(null, arg0, arg1);
@@ -338,7 +338,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg0 = default;
 			UnityEngine.Object arg1 = default;
 
-			bool arg2 = arg0 != arg1;
+			bool result = arg0 != arg1;
 
 			var arg0Invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			arg0Invoker.Invoke(null, arg0, arg1);
@@ -350,7 +350,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default;
 
-			bool arg2 = arg0;
+			bool result = arg0;
 
 			var arg0Invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			arg0Invoker.Invoke(null, arg0);
@@ -363,7 +363,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg0 = default;
 			UnityEngine.Object arg1 = default;
 
-			bool arg2 = arg0 == arg1;
+			bool result = arg0 == arg1;
 
 			var arg0Invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			arg0Invoker.Invoke(null, arg0, arg1);
@@ -376,7 +376,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg0 = default;
 			UnityEngine.Object arg1 = default;
 
-			bool arg2 = arg0 != arg1;
+			bool result = arg0 != arg1;
 
 			var arg0Invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			arg0Invoker.Invoke(null, arg0, arg1);
@@ -392,7 +392,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default;
 
-			bool arg2 = arg0;
+			bool result = arg0;
 
 			var arg0Invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			arg0Invoker.Invoke(null, arg0);
@@ -405,7 +405,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg0 = default;
 			UnityEngine.Object arg1 = default;
 
-			bool arg2 = arg0 == arg1;
+			bool result = arg0 == arg1;
 
 			var arg0Invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			arg0Invoker.Invoke(null, arg0, arg1);
@@ -418,7 +418,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg0 = default;
 			UnityEngine.Object arg1 = default;
 
-			bool arg2 = arg0 != arg1;
+			bool result = arg0 != arg1;
 
 			var arg0Invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			arg0Invoker.Invoke(null, arg0, arg1);
@@ -430,7 +430,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default;
 
-			bool arg2 = arg0;
+			bool result = arg0;
 
 			var arg0Invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			arg0Invoker.Invoke(null, arg0);
@@ -443,7 +443,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg0 = default;
 			UnityEngine.Object arg1 = default;
 
-			bool arg2 = arg0 == arg1;
+			bool result = arg0 == arg1;
 
 			var arg0Invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			arg0Invoker.Invoke(null, arg0, arg1);
@@ -456,7 +456,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg0 = default;
 			UnityEngine.Object arg1 = default;
 
-			bool arg2 = arg0 != arg1;
+			bool result = arg0 != arg1;
 
 			var arg0Invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			arg0Invoker.Invoke(null, arg0, arg1);
@@ -468,7 +468,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default;
 
-			bool arg2 = arg0;
+			bool result = arg0;
 
 			var arg0Invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			arg0Invoker.Invoke(null, arg0);
@@ -481,7 +481,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg0 = default;
 			UnityEngine.Object arg1 = default;
 
-			bool arg2 = arg0 == arg1;
+			bool result = arg0 == arg1;
 
 			var arg0Invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			arg0Invoker.Invoke(null, arg0, arg1);
@@ -494,7 +494,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg0 = default;
 			UnityEngine.Object arg1 = default;
 
-			bool arg2 = arg0 != arg1;
+			bool result = arg0 != arg1;
 
 			var arg0Invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			arg0Invoker.Invoke(null, arg0, arg1);
@@ -510,7 +510,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default;
 
-			bool arg2 = arg0;
+			bool result = arg0;
 
 			var arg0Invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			arg0Invoker.Invoke(null, arg0);
@@ -523,7 +523,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg0 = default;
 			UnityEngine.Object arg1 = default;
 
-			bool arg2 = arg0 == arg1;
+			bool result = arg0 == arg1;
 
 			var arg0Invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			arg0Invoker.Invoke(null, arg0, arg1);
@@ -536,7 +536,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg0 = default;
 			UnityEngine.Object arg1 = default;
 
-			bool arg2 = arg0 != arg1;
+			bool result = arg0 != arg1;
 
 			var arg0Invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			arg0Invoker.Invoke(null, arg0, arg1);
@@ -548,7 +548,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default;
 
-			bool arg2 = arg0;
+			bool result = arg0;
 
 			var arg0Invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			arg0Invoker.Invoke(null, arg0);
@@ -561,7 +561,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg0 = default;
 			UnityEngine.Object arg1 = default;
 
-			bool arg2 = arg0 == arg1;
+			bool result = arg0 == arg1;
 
 			var arg0Invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			arg0Invoker.Invoke(null, arg0, arg1);
@@ -574,7 +574,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg0 = default;
 			UnityEngine.Object arg1 = default;
 
-			bool arg2 = arg0 != arg1;
+			bool result = arg0 != arg1;
 
 			var arg0Invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			arg0Invoker.Invoke(null, arg0, arg1);
@@ -586,7 +586,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default;
 
-			bool arg2 = arg0;
+			bool result = arg0;
 
 			var arg0Invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			arg0Invoker.Invoke(null, arg0);
@@ -599,7 +599,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg0 = default;
 			UnityEngine.Object arg1 = default;
 
-			bool arg2 = arg0 == arg1;
+			bool result = arg0 == arg1;
 
 			var arg0Invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			arg0Invoker.Invoke(null, arg0, arg1);
@@ -612,7 +612,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg0 = default;
 			UnityEngine.Object arg1 = default;
 
-			bool arg2 = arg0 != arg1;
+			bool result = arg0 != arg1;
 
 			var arg0Invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			arg0Invoker.Invoke(null, arg0, arg1);
@@ -624,7 +624,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default;
 
-			bool arg2 = arg0;
+			bool result = arg0;
 
 			var arg0Invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			arg0Invoker.Invoke(null, arg0);
@@ -637,7 +637,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg0 = default;
 			UnityEngine.Object arg1 = default;
 
-			bool arg2 = arg0 == arg1;
+			bool result = arg0 == arg1;
 
 			var arg0Invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			arg0Invoker.Invoke(null, arg0, arg1);
@@ -650,7 +650,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg0 = default;
 			UnityEngine.Object arg1 = default;
 
-			bool arg2 = arg0 != arg1;
+			bool result = arg0 != arg1;
 
 			var arg0Invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			arg0Invoker.Invoke(null, arg0, arg1);
@@ -662,7 +662,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default;
 
-			bool arg2 = arg0;
+			bool result = arg0;
 
 			var arg0Invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			arg0Invoker.Invoke(null, arg0);
@@ -675,7 +675,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg0 = default;
 			UnityEngine.Object arg1 = default;
 
-			bool arg2 = arg0 == arg1;
+			bool result = arg0 == arg1;
 
 			var arg0Invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			arg0Invoker.Invoke(null, arg0, arg1);
@@ -688,7 +688,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg0 = default;
 			UnityEngine.Object arg1 = default;
 
-			bool arg2 = arg0 != arg1;
+			bool result = arg0 != arg1;
 
 			var arg0Invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			arg0Invoker.Invoke(null, arg0, arg1);
@@ -700,7 +700,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default;
 
-			bool arg2 = arg0;
+			bool result = arg0;
 
 			var arg0Invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			arg0Invoker.Invoke(null, arg0);
@@ -713,7 +713,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg0 = default;
 			UnityEngine.Object arg1 = default;
 
-			bool arg2 = arg0 == arg1;
+			bool result = arg0 == arg1;
 
 			var arg0Invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			arg0Invoker.Invoke(null, arg0, arg1);
@@ -726,7 +726,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg0 = default;
 			UnityEngine.Object arg1 = default;
 
-			bool arg2 = arg0 != arg1;
+			bool result = arg0 != arg1;
 
 			var arg0Invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			arg0Invoker.Invoke(null, arg0, arg1);
@@ -738,7 +738,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default;
 
-			bool arg2 = arg0;
+			bool result = arg0;
 
 			var arg0Invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			arg0Invoker.Invoke(null, arg0);
@@ -751,7 +751,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg0 = default;
 			UnityEngine.Object arg1 = default;
 
-			bool arg2 = arg0 == arg1;
+			bool result = arg0 == arg1;
 
 			var arg0Invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			arg0Invoker.Invoke(null, arg0, arg1);
@@ -764,7 +764,7 @@ namespace Unity.VisualScripting.Generated.Aot
 			UnityEngine.Object arg0 = default;
 			UnityEngine.Object arg1 = default;
 
-			bool arg2 = arg0 != arg1;
+			bool result = arg0 != arg1;
 
 			var arg0Invoker = new StaticFunctionInvoker<UnityEngine.Object, UnityEngine.Object, bool>(null);
 			arg0Invoker.Invoke(null, arg0, arg1);
@@ -780,7 +780,7 @@ namespace Unity.VisualScripting.Generated.Aot
 		{
 			UnityEngine.Object arg0 = default;
 
-			bool arg2 = arg0;
+			bool result = arg0;
 
 			var arg0Invoker = new StaticFunctionInvoker<UnityEngine.Object, bool>(null);
 			arg0Invoker.Invoke(null, arg0);
