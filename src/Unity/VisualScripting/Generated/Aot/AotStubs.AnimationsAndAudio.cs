@@ -30,8 +30,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			// the other only the target. Each shape binds its own Invoke overload, so both are
 			// referenced and kept compiled for this generic instantiation. The returned values are
 			// discarded.
-			invoker.Invoke((object)null, (object)operand);
-			invoker.Invoke((object)null);
+			invoker.Invoke(null, operand);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -48,8 +48,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
 			// As in the truth-test stub, the full-argument call and the target-only call each
 			// reference a different Invoke overload.
-			invoker.Invoke((object)null, (object)left, (object)right);
-			invoker.Invoke((object)null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -61,8 +61,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			// needs its own reference.
 			_ = left != right;
 			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
-			invoker.Invoke((object)null, (object)left, (object)right);
-			invoker.Invoke((object)null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -75,8 +75,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object operand = default(Object);
 			_ = (bool)operand;
 			StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>(null);
-			invoker.Invoke((object)null, (object)operand);
-			invoker.Invoke((object)null);
+			invoker.Invoke(null, operand);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -86,8 +86,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object right = default(Object);
 			_ = left == right;
 			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
-			invoker.Invoke((object)null, (object)left, (object)right);
-			invoker.Invoke((object)null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -97,8 +97,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object right = default(Object);
 			_ = left != right;
 			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
-			invoker.Invoke((object)null, (object)left, (object)right);
-			invoker.Invoke((object)null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -111,8 +111,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object operand = default(Object);
 			_ = (bool)operand;
 			StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>(null);
-			invoker.Invoke((object)null, (object)operand);
-			invoker.Invoke((object)null);
+			invoker.Invoke(null, operand);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -122,8 +122,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object right = default(Object);
 			_ = left == right;
 			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
-			invoker.Invoke((object)null, (object)left, (object)right);
-			invoker.Invoke((object)null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -133,8 +133,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object right = default(Object);
 			_ = left != right;
 			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
-			invoker.Invoke((object)null, (object)left, (object)right);
-			invoker.Invoke((object)null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -147,8 +147,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object operand = default(Object);
 			_ = (bool)operand;
 			StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>(null);
-			invoker.Invoke((object)null, (object)operand);
-			invoker.Invoke((object)null);
+			invoker.Invoke(null, operand);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -158,8 +158,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object right = default(Object);
 			_ = left == right;
 			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
-			invoker.Invoke((object)null, (object)left, (object)right);
-			invoker.Invoke((object)null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -169,8 +169,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object right = default(Object);
 			_ = left != right;
 			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
-			invoker.Invoke((object)null, (object)left, (object)right);
-			invoker.Invoke((object)null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -183,8 +183,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object operand = default(Object);
 			_ = (bool)operand;
 			StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>(null);
-			invoker.Invoke((object)null, (object)operand);
-			invoker.Invoke((object)null);
+			invoker.Invoke(null, operand);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -194,8 +194,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object right = default(Object);
 			_ = left == right;
 			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
-			invoker.Invoke((object)null, (object)left, (object)right);
-			invoker.Invoke((object)null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -205,8 +205,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object right = default(Object);
 			_ = left != right;
 			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
-			invoker.Invoke((object)null, (object)left, (object)right);
-			invoker.Invoke((object)null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -218,8 +218,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object operand = default(Object);
 			_ = (bool)operand;
 			StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>(null);
-			invoker.Invoke((object)null, (object)operand);
-			invoker.Invoke((object)null);
+			invoker.Invoke(null, operand);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -229,8 +229,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object right = default(Object);
 			_ = left == right;
 			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
-			invoker.Invoke((object)null, (object)left, (object)right);
-			invoker.Invoke((object)null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -240,8 +240,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object right = default(Object);
 			_ = left != right;
 			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
-			invoker.Invoke((object)null, (object)left, (object)right);
-			invoker.Invoke((object)null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -253,8 +253,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object operand = default(Object);
 			_ = (bool)operand;
 			StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>(null);
-			invoker.Invoke((object)null, (object)operand);
-			invoker.Invoke((object)null);
+			invoker.Invoke(null, operand);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -264,8 +264,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object right = default(Object);
 			_ = left == right;
 			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
-			invoker.Invoke((object)null, (object)left, (object)right);
-			invoker.Invoke((object)null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -275,8 +275,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object right = default(Object);
 			_ = left != right;
 			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
-			invoker.Invoke((object)null, (object)left, (object)right);
-			invoker.Invoke((object)null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -288,8 +288,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object operand = default(Object);
 			_ = (bool)operand;
 			StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>(null);
-			invoker.Invoke((object)null, (object)operand);
-			invoker.Invoke((object)null);
+			invoker.Invoke(null, operand);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -299,8 +299,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object right = default(Object);
 			_ = left == right;
 			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
-			invoker.Invoke((object)null, (object)left, (object)right);
-			invoker.Invoke((object)null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -310,8 +310,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object right = default(Object);
 			_ = left != right;
 			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
-			invoker.Invoke((object)null, (object)left, (object)right);
-			invoker.Invoke((object)null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -323,8 +323,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object operand = default(Object);
 			_ = (bool)operand;
 			StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>(null);
-			invoker.Invoke((object)null, (object)operand);
-			invoker.Invoke((object)null);
+			invoker.Invoke(null, operand);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -334,8 +334,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object right = default(Object);
 			_ = left == right;
 			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
-			invoker.Invoke((object)null, (object)left, (object)right);
-			invoker.Invoke((object)null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -345,8 +345,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object right = default(Object);
 			_ = left != right;
 			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
-			invoker.Invoke((object)null, (object)left, (object)right);
-			invoker.Invoke((object)null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -359,8 +359,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object operand = default(Object);
 			_ = (bool)operand;
 			StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>(null);
-			invoker.Invoke((object)null, (object)operand);
-			invoker.Invoke((object)null);
+			invoker.Invoke(null, operand);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -370,8 +370,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object right = default(Object);
 			_ = left == right;
 			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
-			invoker.Invoke((object)null, (object)left, (object)right);
-			invoker.Invoke((object)null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -381,8 +381,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object right = default(Object);
 			_ = left != right;
 			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
-			invoker.Invoke((object)null, (object)left, (object)right);
-			invoker.Invoke((object)null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -394,8 +394,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object operand = default(Object);
 			_ = (bool)operand;
 			StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>(null);
-			invoker.Invoke((object)null, (object)operand);
-			invoker.Invoke((object)null);
+			invoker.Invoke(null, operand);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -405,8 +405,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object right = default(Object);
 			_ = left == right;
 			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
-			invoker.Invoke((object)null, (object)left, (object)right);
-			invoker.Invoke((object)null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -416,8 +416,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object right = default(Object);
 			_ = left != right;
 			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
-			invoker.Invoke((object)null, (object)left, (object)right);
-			invoker.Invoke((object)null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -429,8 +429,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object operand = default(Object);
 			_ = (bool)operand;
 			StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>(null);
-			invoker.Invoke((object)null, (object)operand);
-			invoker.Invoke((object)null);
+			invoker.Invoke(null, operand);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -440,8 +440,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object right = default(Object);
 			_ = left == right;
 			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
-			invoker.Invoke((object)null, (object)left, (object)right);
-			invoker.Invoke((object)null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -451,8 +451,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object right = default(Object);
 			_ = left != right;
 			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
-			invoker.Invoke((object)null, (object)left, (object)right);
-			invoker.Invoke((object)null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -464,8 +464,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object operand = default(Object);
 			_ = (bool)operand;
 			StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>(null);
-			invoker.Invoke((object)null, (object)operand);
-			invoker.Invoke((object)null);
+			invoker.Invoke(null, operand);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -475,8 +475,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object right = default(Object);
 			_ = left == right;
 			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
-			invoker.Invoke((object)null, (object)left, (object)right);
-			invoker.Invoke((object)null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -486,8 +486,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object right = default(Object);
 			_ = left != right;
 			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
-			invoker.Invoke((object)null, (object)left, (object)right);
-			invoker.Invoke((object)null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -499,8 +499,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object operand = default(Object);
 			_ = (bool)operand;
 			StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>(null);
-			invoker.Invoke((object)null, (object)operand);
-			invoker.Invoke((object)null);
+			invoker.Invoke(null, operand);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -510,8 +510,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object right = default(Object);
 			_ = left == right;
 			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
-			invoker.Invoke((object)null, (object)left, (object)right);
-			invoker.Invoke((object)null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -521,8 +521,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object right = default(Object);
 			_ = left != right;
 			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
-			invoker.Invoke((object)null, (object)left, (object)right);
-			invoker.Invoke((object)null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -534,8 +534,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object operand = default(Object);
 			_ = (bool)operand;
 			StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>(null);
-			invoker.Invoke((object)null, (object)operand);
-			invoker.Invoke((object)null);
+			invoker.Invoke(null, operand);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -545,8 +545,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object right = default(Object);
 			_ = left == right;
 			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
-			invoker.Invoke((object)null, (object)left, (object)right);
-			invoker.Invoke((object)null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -556,8 +556,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object right = default(Object);
 			_ = left != right;
 			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
-			invoker.Invoke((object)null, (object)left, (object)right);
-			invoker.Invoke((object)null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -569,8 +569,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object operand = default(Object);
 			_ = (bool)operand;
 			StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>(null);
-			invoker.Invoke((object)null, (object)operand);
-			invoker.Invoke((object)null);
+			invoker.Invoke(null, operand);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -580,8 +580,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object right = default(Object);
 			_ = left == right;
 			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
-			invoker.Invoke((object)null, (object)left, (object)right);
-			invoker.Invoke((object)null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -591,8 +591,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object right = default(Object);
 			_ = left != right;
 			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
-			invoker.Invoke((object)null, (object)left, (object)right);
-			invoker.Invoke((object)null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -605,8 +605,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object operand = default(Object);
 			_ = (bool)operand;
 			StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>(null);
-			invoker.Invoke((object)null, (object)operand);
-			invoker.Invoke((object)null);
+			invoker.Invoke(null, operand);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -616,8 +616,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object right = default(Object);
 			_ = left == right;
 			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
-			invoker.Invoke((object)null, (object)left, (object)right);
-			invoker.Invoke((object)null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -627,8 +627,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object right = default(Object);
 			_ = left != right;
 			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
-			invoker.Invoke((object)null, (object)left, (object)right);
-			invoker.Invoke((object)null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -640,8 +640,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object operand = default(Object);
 			_ = (bool)operand;
 			StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>(null);
-			invoker.Invoke((object)null, (object)operand);
-			invoker.Invoke((object)null);
+			invoker.Invoke(null, operand);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -651,8 +651,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object right = default(Object);
 			_ = left == right;
 			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
-			invoker.Invoke((object)null, (object)left, (object)right);
-			invoker.Invoke((object)null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -662,8 +662,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object right = default(Object);
 			_ = left != right;
 			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
-			invoker.Invoke((object)null, (object)left, (object)right);
-			invoker.Invoke((object)null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 
 		/// <summary>
@@ -675,8 +675,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object operand = default(Object);
 			_ = (bool)operand;
 			StaticFunctionInvoker<Object, bool> invoker = new StaticFunctionInvoker<Object, bool>(null);
-			invoker.Invoke((object)null, (object)operand);
-			invoker.Invoke((object)null);
+			invoker.Invoke(null, operand);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -686,8 +686,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object right = default(Object);
 			_ = left == right;
 			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
-			invoker.Invoke((object)null, (object)left, (object)right);
-			invoker.Invoke((object)null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 
 		[Preserve]
@@ -697,8 +697,8 @@ namespace Unity.VisualScripting.Generated.Aot
 			Object right = default(Object);
 			_ = left != right;
 			StaticFunctionInvoker<Object, Object, bool> invoker = new StaticFunctionInvoker<Object, Object, bool>(null);
-			invoker.Invoke((object)null, (object)left, (object)right);
-			invoker.Invoke((object)null);
+			invoker.Invoke(null, left, right);
+			invoker.Invoke(null);
 		}
 	}
 }
