@@ -12,7 +12,7 @@ public class player : MonoBehaviour
     BoxCollider2D bodyCollider;
     Animator animator;
     PolygonCollider2D feetCollider;
-    GameObject gO;
+    GameObject gameOverScreen;
     [SerializeField] float _previousYVelocity;
     [SerializeField] float _currentYVelocity;
     [SerializeField] float _horizontalInput;
@@ -41,7 +41,7 @@ public class player : MonoBehaviour
         feetCollider = GetComponent<PolygonCollider2D>();
         playerRB = GetComponent<Rigidbody2D>();
         animator = GetComponent<Animator>();
-        gO = GameObject.FindWithTag("GameOverScreen");
+        gameOverScreen = GameObject.FindWithTag("GameOverScreen");
         // Spawn point; TeleportEnemy and Teleport send the player back here when no checkpoint is
         // set.
         playerRB.transform.position = new Vector2(-7, -14);
