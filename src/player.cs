@@ -99,8 +99,8 @@ public class player : MonoBehaviour
                 _isJumping = false;
             }
             else{
-                // Here _doubleJump was already cleared by this press, so this branch is the ground
-                // jump.
+                // Here _doubleJump was cleared by a press in the air, so this branch is the air jump;
+                // a ground jump is re-armed in Update and takes the branch above.
                 playerRB.velocity = new Vector2(playerRB.velocity.x, maxJumpSpeed);
                 _isJumping = false;
             }  
@@ -154,8 +154,8 @@ public class player : MonoBehaviour
 
         //Double jump
         if(_doubleJump == false){
-            // Extra gravity applies while the air jump is spent, including right after the ground
-            // jump.
+            // Extra gravity applies while the air jump is spent, from the air jump until grounded
+            // again.
             playerRB.velocity = new Vector2(playerRB.velocity.x, playerRB.velocity.y - doubleJumpFallAcceleration);
         }
 
